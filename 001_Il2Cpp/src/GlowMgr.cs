@@ -1,0 +1,35 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace Il2Cpp;
+
+public partial class GlowMgr : MonoBehaviour
+{
+	static GlowMgr()
+	{
+		Il2CppClassPointerStore<GlowMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GlowMgr");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr);
+		GlowMgr.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr, 100663346U);
+	}
+
+	[CallerCount(148)]
+	[CachedScanResults(RefRangeStart = 6, RefRangeEnd = 154, XrefRangeStart = 6, XrefRangeEnd = 154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe GlowMgr() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		// The chained call only allocates the native object, so its constructor must be invoked
+		// here.
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(GlowMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		// A native exception comes back through the out pointer and is rethrown here.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running its constructor.
+	/// </summary>
+	public GlowMgr(IntPtr pointer) : base(pointer)
+	{
+	}
+}
