@@ -7,6 +7,14 @@ namespace Unity.Burst.Intrinsics;
 
 public abstract partial class X86 : Il2CppSystem.Object
 {
+	/// <summary>
+	/// Stores X86's class pointer, under which its nested classes look themselves up.
+	/// </summary>
+	static X86()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Burst.Intrinsics.X86>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "X86");
+	}
+
 	public abstract partial class Sse : Il2CppSystem.Object
 	{
 		/// <summary>
@@ -156,7 +164,7 @@ public abstract partial class X86 : Il2CppSystem.Object
 				var intPtr = (nint*)null;
 				// The getter is static, so the instance argument is 0. The result is a boxed
 				// object pointer, not the raw value.
-				var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, (nint)0, (void**)intPtr, ref ex);
+				var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, (nint)0, (void**)intPtr, out ex);
 				// Native exceptions come back through ex, not as a managed throw. This check must
 				// run before the result is unboxed, because after a failed call the returned
 				// pointer is not a boxed Boolean and must not be read.
@@ -187,7 +195,7 @@ public abstract partial class X86 : Il2CppSystem.Object
 			// Static invoke with a one-element argument array. The caller must pass a pointer that
 			// meets the alignment and lifetime rules of the native load. This wrapper does no
 			// check of its own; the argument is forwarded as given, including null.
-			var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, (nint)0, (void**)intPtr, ref ex);
+			var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, (nint)0, (void**)intPtr, out ex);
 			// Same ordering rule as the getter: throw first, unbox after. After a failed call the
 			// result pointer cannot be read as a v128.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
