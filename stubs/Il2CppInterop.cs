@@ -6,14 +6,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppStandIn;
 
-namespace Il2CppInterop.Common
-{
-}
-
-namespace Il2CppInterop.Common.XrefScans
-{
-}
-
 namespace Il2CppInterop.Common.Attributes
 {
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
@@ -60,18 +52,6 @@ namespace Il2CppInterop.Runtime.Attributes
 		public string Namespace { get; }
 		public string Name { get; }
 	}
-}
-
-namespace Il2CppInterop.Runtime.Injection
-{
-}
-
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays
-{
-}
-
-namespace Il2CppInterop.Runtime.InteropTypes.Fields
-{
 }
 
 namespace Il2CppInterop.Runtime.InteropTypes

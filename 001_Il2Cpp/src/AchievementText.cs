@@ -4,6 +4,15 @@ namespace Il2Cpp;
 
 public partial class AchievementText : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeFieldInfoPtr_t1;
+    private static readonly IntPtr NativeFieldInfoPtr_t2;
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowText_Public_Void_String_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, its fields and its methods once per process. Every accessor and
     /// call below reads these pointers, so this must finish before any of them is used.

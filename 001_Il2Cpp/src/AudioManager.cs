@@ -12,6 +12,14 @@ namespace Il2Cpp
 {
 	public partial class AudioManager : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_instance;
+		private static readonly IntPtr NativeFieldInfoPtr_audioSource;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_AudioManager_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_AudioClip_Single_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySoundCoroutine_Private_IEnumerator_AudioClip_Single_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Runs once before first use of the type, resolving the native class, its fields and its
 		/// methods; every member below depends on these handles, so a name or token that fails to
@@ -156,6 +164,20 @@ namespace Il2Cpp
 		[ObfuscatedName("AudioManager+<PlaySoundCoroutine>d__6")]
 		public sealed partial class _PlaySoundCoroutine_d__6 : Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_clip;
+			private static readonly IntPtr NativeFieldInfoPtr_volume;
+			private static readonly IntPtr NativeFieldInfoPtr_pitch;
+			private static readonly IntPtr NativeFieldInfoPtr__source_5__2;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			static _PlaySoundCoroutine_d__6()
 			{
 				// Found as a nested type of the outer class, so the outer static constructor has

@@ -45,6 +45,9 @@ public partial class AutoBugSpray : GardenEquipment
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before first use. The class pointer must be set and the class initialised before
 	/// the method lookups that depend on it.

@@ -49,6 +49,9 @@ public partial class AutoFertilizer : GardenEquipment
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the class, then initialises it, then looks up the methods by metadata token. A
 	/// token that no longer matches the game assembly gives a wrong or missing method.

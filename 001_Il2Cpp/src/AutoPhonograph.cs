@@ -48,6 +48,9 @@ public partial class AutoPhonograph : GardenEquipment
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Looks up the class in Assembly-CSharp.dll with an empty namespace. The class must be
 	/// initialised before its method pointers are resolved by token.

@@ -46,6 +46,9 @@ public partial class AutoWater : GardenEquipment
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Fills the class pointer store shared by all AutoWater wrappers. Every constructor and call
 	/// depends on this having run first.

@@ -9,6 +9,18 @@ namespace Il2Cpp
 {
 	public partial class BaseTool : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_toolType;
+		private static readonly IntPtr NativeFieldInfoPtr_take;
+		private static readonly IntPtr NativeFieldInfoPtr_col;
+		private static readonly IntPtr NativeFieldInfoPtr_parent;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Use_Public_Void_GardenEquipment_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Use_Public_Void_BigGardenPlant_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Take_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PutDown_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static BaseTool()
 		{
 			// The class pointer must be resolved first; every field and method lookup below reads
@@ -220,6 +232,11 @@ namespace Il2Cpp
 		[ObfuscatedName("BaseTool+<>c__DisplayClass7_0")]
 		public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_plant;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__Use_b__0_Internal_Void_0;
+
 			static __c__DisplayClass7_0()
 			{
 				// The nested type is resolved through BaseTool's class pointer, so that pointer

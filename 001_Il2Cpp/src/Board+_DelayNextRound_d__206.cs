@@ -15,6 +15,16 @@ public partial class Board : MonoBehaviour
     [ObfuscatedName("Board+<DelayNextRound>d__206")]
     public sealed partial class _DelayNextRound_d__206 : Il2CppSystem.Object
     {
+        unsafe private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         /// <summary>
         /// Binds this wrapper to the nested native iterator class under Board and caches field and
         /// method handles once, so every later member can read fields or invoke methods without a

@@ -15,6 +15,21 @@ public partial class Board : MonoBehaviour
     [ObfuscatedName("Board+<FireLineDamage>d__199")]
     public sealed partial class _FireLineDamage_d__199 : Il2CppSystem.Object
     {
+        unsafe private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr_damage;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr_theFireRow;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr_fix;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr_action;
+        unsafe private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        unsafe private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         /// <summary>
         /// Binds to the native fire-line iterator and caches its handles, including the routine's
         /// own fields such as the damage, row and loop index.

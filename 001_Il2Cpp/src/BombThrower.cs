@@ -54,6 +54,16 @@ namespace Il2Cpp
 			// Any exception thrown in native code is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+		private static readonly IntPtr NativeFieldInfoPtr_patels1;
+		private static readonly IntPtr NativeFieldInfoPtr_patels2;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateBomb_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_DmgType_Int32_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static BombThrower()
 		{
 			// The class pointer must be stored first, because every field and method lookup below

@@ -6,6 +6,19 @@ namespace Il2Cpp;
 
 public partial class BrickBall : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly IntPtr NativeFieldInfoPtr_paddle;
+    private static readonly IntPtr NativeFieldInfoPtr_rb;
+    private static readonly IntPtr NativeFieldInfoPtr_speed;
+    private static readonly IntPtr NativeFieldInfoPtr_isLaunched;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SimulateCollisionBounce_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCollisionEnter2D_Private_Void_Collision2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BrickBall()
     {
         // The static constructor resolves the native class first; every field and method handle

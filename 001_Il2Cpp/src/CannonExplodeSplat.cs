@@ -9,7 +9,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine.Serialization;
 using UnityEngine.U2D;
 
@@ -63,6 +63,15 @@ namespace Il2Cpp
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exc);
             Il2CppException.RaiseExceptionIfNecessary(local_exc);
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_row;
+        private static readonly IntPtr NativeFieldInfoPtr_damage;
+        private static readonly IntPtr NativeFieldInfoPtr_rb;
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         static CannonExplodeSplat()
         {

@@ -87,6 +87,18 @@ public partial class CherryBlover : Plant
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_head;
+	private static readonly IntPtr NativeFieldInfoPtr_headOriginalPosition;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static CherryBlover()
 	{
 		// The class pointer must be set first, since every field and method lookup below depends

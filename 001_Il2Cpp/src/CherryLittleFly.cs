@@ -38,6 +38,11 @@ public partial class CherryLittleFly : UltimateLittleFly
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_dmg;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static CherryLittleFly()
 	{
 		// The class pointer must be set before the field and method lookups below, which all

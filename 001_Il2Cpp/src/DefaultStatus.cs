@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public partial class DefaultStatus : UnityEngine.StateMachineBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Looks up the native class and fetches the OnStateExit and constructor pointers by token.
     /// Every constructor below relies on these.

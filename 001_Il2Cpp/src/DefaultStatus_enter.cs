@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public partial class DefaultStatus_enter : UnityEngine.StateMachineBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Looks up the native class and the OnStateEnter and constructor tokens. Unlike the exit hooks
     /// in this group, this one acts on entry.

@@ -13,6 +13,11 @@ namespace Il2Cpp;
 // DoomSeaShroom
 public partial class DoomSeaShroom : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Eat_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before any member is used. The class pointer must be stored first because every
 	/// method lookup below is made against it.

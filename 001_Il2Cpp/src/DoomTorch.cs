@@ -13,6 +13,12 @@ namespace Il2Cpp;
 // DoomTorch
 public partial class DoomTorch : TorchWood
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Charge_Public_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static DoomTorch()
 	{
 		// Binds to the native class first. The lookups below resolve methods by token against it,

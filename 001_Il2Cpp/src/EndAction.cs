@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public partial class EndAction : UnityEngine.StateMachineBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class with its OnStateExit and constructor pointers, once, before any
     /// instance is created.

@@ -112,3 +112,31 @@ public enum UpgradeType {
 public enum ZombieTimer {
 	SuperSeashroom
 }
+
+[OriginalName("Assembly-CSharp.dll", "", "BulletType")]
+public enum BulletType {
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "CardLevel")]
+public enum CardLevel {
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "EquipmentType")]
+public enum EquipmentType {
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "ParticleType")]
+public enum ParticleType {
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "PlantType")]
+public enum PlantType {
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "SceneType")]
+public enum SceneType {
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "ZombieType")]
+public enum ZombieType {
+}

@@ -9,6 +9,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 
 public partial class FireMgr : MonoBehaviour {
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer must be resolved and initialized before the method lookups, because those
 	/// look up tokens inside that class.

@@ -66,6 +66,10 @@ public partial class FishRod : MonoBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The three method pointers are resolved once here. The class must be found and initialised
 	/// first, or the lookups receive an invalid class pointer.

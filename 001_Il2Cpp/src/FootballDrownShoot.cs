@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public partial class FootballDrownShoot : UnityEngine.StateMachineBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Finds the native class and resolves the OnStateExit and constructor methods by token. The
     /// tokens must match the loaded assembly.

@@ -12,6 +12,22 @@ namespace Il2Cpp
 {
     public partial class GardenEquipment : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_data;
+        private static readonly IntPtr NativeFieldInfoPtr_garden;
+        private static readonly IntPtr NativeFieldInfoPtr_preview;
+        private static readonly IntPtr NativeFieldInfoPtr_main;
+        private static readonly IntPtr NativeFieldInfoPtr_spriteRenderers;
+        private static readonly IntPtr NativeFieldInfoPtr_timer;
+        private static readonly IntPtr NativeFieldInfoPtr_period;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HighLight_Public_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetEquipment_Public_Static_GardenEquipment_Garden_EquipmentData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetEquipmentPreviewWithShadow_Public_Static_GameObject_EquipmentType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetEquipmentPreview_Public_Static_GameObject_Garden_EquipmentType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and every field and method handle once, before any member of
         /// this wrapper runs; the getters, setters and invokes below all read these cached handles.

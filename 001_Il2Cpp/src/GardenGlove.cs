@@ -12,6 +12,10 @@ namespace Il2Cpp
 {
     public partial class GardenGlove : BaseTool
     {
+        private static readonly IntPtr NativeFieldInfoPtr_gold;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds the native class, its gold field and its method handles once per process, before
         /// any member below is used.

@@ -12,6 +12,9 @@ namespace Il2Cpp
 {
     public partial class GardenPlantPreview : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_CreatePreview_Public_Static_GardenPlantPreview_PlantType_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Caches the class handle and the method handles; the CreatePreview handle is resolved
         /// here even though no wrapper method in this file invokes it.

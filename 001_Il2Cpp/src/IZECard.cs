@@ -7,6 +7,14 @@ using UnityEngine.Rendering;
 namespace Il2Cpp;
 public partial class IZECard : CardUI
 {
+	private static readonly IntPtr NativeFieldInfoPtr_z_sortingGroup;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSprite_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IZSettings_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and caches field and method handles once; the class pointer must
 	/// be set before any field or method lookup below.

@@ -4,6 +4,8 @@ namespace Il2Cpp;
 
 public abstract unsafe partial class Leader_SnowGatlingPuff : Il2CppSystem.Object
 {
+    private static readonly nint NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+
     static Leader_SnowGatlingPuff()
     {
         // The lookup depends on the class existing under this exact name in Assembly-CSharp.dll.

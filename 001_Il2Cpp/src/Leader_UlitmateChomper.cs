@@ -4,6 +4,8 @@ namespace Il2Cpp;
 
 public abstract unsafe partial class Leader_UlitmateChomper : Il2CppSystem.Object
 {
+    private static readonly nint NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+
     static Leader_UlitmateChomper()
     {
         // The class name is looked up with an empty namespace in Assembly-CSharp.dll, so the

@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public abstract unsafe partial class Leader_UltimateCabbage : Il2CppSystem.Object
 {
+    private static readonly nint NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSingleBox_Private_Static_Void_Int32_Int32_0;
+
     static Leader_UltimateCabbage()
     {
         // The native class pointer is stored per type; lookups below rely on it being set first.

@@ -6,6 +6,14 @@ namespace Il2Cpp
 {
     public partial class MoneyUmbrella : CornUmbrella
     {
+        private static readonly nint NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
+        private static readonly nint NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+        private static readonly nint NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ConvertZombie_Protected_Virtual_New_Void_Zombie_Single_Single_0;
+        private static readonly nint NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and its method pointers once, before any instance is used.
         /// Every lookup below takes this class pointer, so it must be stored first.

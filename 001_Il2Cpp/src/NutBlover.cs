@@ -5,6 +5,12 @@ namespace Il2Cpp
 {
     public partial class NutBlover : Plant
     {
+        private static readonly nint NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The class pointer must be stored and the class initialized before the token lookups that
         /// read it.

@@ -7,6 +7,11 @@ namespace Il2Cpp
 {
     public partial class NutPumpkin : Pumpkin
     {
+        private static readonly nint NativeFieldInfoPtr_nut;
+        private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static NutPumpkin()
         {
             Il2CppClassPointerStore<NutPumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NutPumpkin");

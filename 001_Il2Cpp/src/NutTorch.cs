@@ -5,6 +5,9 @@ namespace Il2Cpp
 {
     public partial class NutTorch : SquashTorch
     {
+        private static readonly nint NativeMethodInfoPtr_SummonPlant_Protected_Virtual_Boolean_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Only the constructor is wrapped here, and the rest comes from SquashTorch. The class
         /// must be initialized before its method tokens are resolved.

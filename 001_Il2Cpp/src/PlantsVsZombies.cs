@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class DiamondPotatoNut : WallNut
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Static setup runs once, before the first use of the type. It binds this wrapper to its
     /// native class and caches the method handles that the calls below depend on.
@@ -70,6 +75,15 @@ public partial class DiamondPotatoNut : WallNut
 
 public partial class DoomBlover : Blover
 {
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+    private static readonly IntPtr NativeFieldInfoPtr_attackCount;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DelayDie_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KeepEffect_Protected_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BlowEffect_Protected_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static DoomBlover()
     {
         Il2CppClassPointerStore<DoomBlover>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DoomBlover");

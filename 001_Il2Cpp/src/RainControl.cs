@@ -9,6 +9,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 
 public partial class RainControl : MonoBehaviour {
+	private static readonly IntPtr NativeFieldInfoPtr_particle;
+	private static readonly IntPtr NativeFieldInfoPtr_audioSource;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The field and method handles below depend on the class pointer set first, and fields are
 	/// found by their exact native names.

@@ -8,6 +8,17 @@ namespace Il2Cpp
 {
     public partial class ScaredyNut : Plant
     {
+        private static readonly IntPtr NativeFieldInfoPtr_head;
+        private static readonly IntPtr NativeFieldInfoPtr_timer;
+        private static readonly IntPtr NativeFieldInfoPtr_timer2;
+        private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, before the type is first used. Every member below reads the pointers stored
         /// here.

@@ -22,6 +22,10 @@ public partial class StarNut : WallNut
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Private_Void_Int32_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static StarNut()
 	{
 		// Resolved before class init and the method lookups, which all need this pointer.

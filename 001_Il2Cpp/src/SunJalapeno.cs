@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class SunJalapeno : Jalapeno
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Action_Private_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__AnimExplode_b__0_0_Private_Boolean_Plant_0;
+
     static SunJalapeno()
     {
         Il2CppClassPointerStore<SunJalapeno>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SunJalapeno");

@@ -34,6 +34,9 @@ public partial class SunPot : MoneyPot
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_Produce_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SunPot()
 	{
 		// Must come first, since class init and both method lookups take this pointer.

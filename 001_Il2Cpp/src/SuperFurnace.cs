@@ -66,6 +66,14 @@ public partial class SuperFurnace : AdvancedFurnuce
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SuperFurnace()
 	{
 		// The class pointer is needed by class init and by every field and method lookup that

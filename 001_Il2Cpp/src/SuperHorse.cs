@@ -67,7 +67,7 @@ namespace Il2Cpp
             IntPtr exception = IntPtr.Zero;
             // The native constructor runs on the object just allocated by the chained constructor;
             // a native exception is rethrown as a managed one right after.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -89,7 +89,7 @@ namespace Il2Cpp
             // subclass of SuperHorse gets its own Awake. The non-virtual wrappers below invoke
             // their stored handle directly.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -100,7 +100,7 @@ namespace Il2Cpp
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -111,7 +111,7 @@ namespace Il2Cpp
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             // Private native method: invoked directly without virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimFlagUp_Private_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimFlagUp_Private_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -124,7 +124,7 @@ namespace Il2Cpp
             // Resolved per call on the actual native class, so overrides in derived native types
             // are honoured.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -139,7 +139,7 @@ namespace Il2Cpp
             // A null collider becomes a zero pointer here, which the native method receives as-is.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -150,7 +150,7 @@ namespace Il2Cpp
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -160,7 +160,7 @@ namespace Il2Cpp
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -173,7 +173,7 @@ namespace Il2Cpp
             // Virtual dispatch as in the other overrides, so the most derived native DestoryZombie
             // runs.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -183,7 +183,7 @@ namespace Il2Cpp
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeDeath_Private_IEnumerator_0, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeDeath_Private_IEnumerator_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native coroutine object is wrapped only when non-zero, so callers must handle a
             // null enumerator.
@@ -196,7 +196,7 @@ namespace Il2Cpp
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -206,7 +206,7 @@ namespace Il2Cpp
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimRevive_Private_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimRevive_Private_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -282,7 +282,7 @@ namespace Il2Cpp
                 IntPtr exception = IntPtr.Zero;
                 // Disposal runs in native code on the coroutine object; any native exception is
                 // rethrown here.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -292,7 +292,7 @@ namespace Il2Cpp
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // MoveNext returns a boxed native bool, so the result is unboxed and read in
                 // place; a null result would fault here, since it is not checked the way the
@@ -308,7 +308,7 @@ namespace Il2Cpp
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Zero becomes null; otherwise the pooled wrapper for the yielded object is
                     // returned.
@@ -324,7 +324,7 @@ namespace Il2Cpp
                 IntPtr exception = IntPtr.Zero;
                 // Forwards Reset to native code; a native exception, if thrown, surfaces here as a
                 // managed one.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -336,7 +336,7 @@ namespace Il2Cpp
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Same null-or-pooled mapping as the generic Current getter.
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);

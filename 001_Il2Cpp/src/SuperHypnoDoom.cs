@@ -36,6 +36,10 @@ public partial class SuperHypnoDoom : DoomShroom
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SuperHypnoDoom()
 	{
 		// Set before class init and the method lookups, all of which depend on this class pointer.

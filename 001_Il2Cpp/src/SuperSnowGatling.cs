@@ -12,6 +12,17 @@ namespace Il2Cpp;
 
 public partial class SuperSnowGatling : Shooter
 {
+    	private static readonly IntPtr NativeFieldInfoPtr_timer;
+    	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_0;
+    	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     	/// <summary>
     	/// Static constructor binds this wrapper to the native SuperSnowGatling class. It runs
     	/// once, before any member below is used.

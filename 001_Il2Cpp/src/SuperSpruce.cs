@@ -13,6 +13,11 @@ namespace Il2Cpp;
 
 public partial class SuperSpruce : WaterSpruce
 {
+    	private static readonly IntPtr NativeFieldInfoPtr_leaf;
+    	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+    	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     	/// <summary>
     	/// Binds this wrapper to the native SuperSpruce class. The class pointer must be set before
     	/// the field and token lookups that use it.

@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class SuperStarfruit : LanternStarFruit
 {
+    	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_Int32_0;
+    	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+    	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     	/// <summary>
     	/// Binds this wrapper to the native SuperStarfruit class. The class pointer is set before
     	/// the token lookups that depend on it, and those tokens must match the loaded game

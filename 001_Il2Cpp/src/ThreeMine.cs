@@ -22,6 +22,22 @@ namespace Il2Cpp;
 
 public partial class ThreeMine : ThreePeater
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shooting;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingCD;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, field and method handles once, before any member below is used.
 	/// Every wrapper depends on these being set. Class init runs first so the native static state

@@ -2,6 +2,13 @@ namespace Il2Cpp
 {
     public partial class TowerNut : global::Il2Cpp.TowerPlant
     {
+        private static readonly nint NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_New_Void_Collider2D_0;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and every method handle once, before any member of this type
         /// runs; each wrapper below depends on these handles being set.

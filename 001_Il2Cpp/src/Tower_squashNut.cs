@@ -48,6 +48,16 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly nint NativeFieldInfoPtr_collider2Ds;
+        private static readonly nint NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+        private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SearchZombieUpdate_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0;
+        private static readonly nint NativeMethodInfoPtr_StartJump_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_AnimCrash_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The class pointer must be resolved first, because every field and method lookup below is
         /// keyed on it. class_init runs the native static setup before any member is used.

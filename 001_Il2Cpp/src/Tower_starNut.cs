@@ -15,6 +15,12 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly nint NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+        private static readonly nint NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_SetBullet_Private_Void_Int32_Single_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The class pointer is set and initialised before the method lookups, since each token is
         /// resolved against it. The order matters.

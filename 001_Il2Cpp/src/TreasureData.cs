@@ -11,6 +11,39 @@ namespace Il2Cpp;
 
 public unsafe partial class TreasureData : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_treasureCards;
+    private static readonly IntPtr NativeFieldInfoPtr_equipmentData;
+    private static readonly IntPtr NativeFieldInfoPtr_gardenData;
+    private static readonly IntPtr NativeFieldInfoPtr_difficulty;
+    private static readonly IntPtr NativeFieldInfoPtr_levelSceneType;
+    private static readonly IntPtr NativeFieldInfoPtr_treasureMoney;
+    private static readonly IntPtr NativeFieldInfoPtr_wareHouseLevel;
+    private static readonly IntPtr NativeFieldInfoPtr_autoCollect;
+    private static readonly IntPtr NativeFieldInfoPtr_Durbility;
+    private static readonly IntPtr NativeFieldInfoPtr_NormalZombieTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_HardZombieTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_HellZombieTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_NormaWaterTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_HardWaterTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_HallWaterTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_UpgradeWaterTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_EquipmentCost;
+    private static readonly IntPtr NativeMethodInfoPtr_get_WareHouseUnfull_Public_Static_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetLevel_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCard_Public_Static_Void_TreasureCardData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SaveData_Public_Static_TreasureSaveData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadData_Public_Static_Void_TreasureSaveData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombieType_Public_Static_List_1_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DropCard_Public_Static_Void_Vector2_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCardLevel_Public_Static_CardLevel_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPlantCost_Public_Static_Int32_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LevelEnd_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffCost_Public_Static_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_LevelZombieTypes_Public_Static_get_List_1_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetEquipmentCount_Public_Static_ValueTuple_2_Int32_Int32_EquipmentType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetEquipmentCostAndName_Public_Static_ValueTuple_2_Int32_String_EquipmentType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once and caches every field and method handle; every member below
     /// depends on these handles, so a field or method name or token that no longer matches the
@@ -458,6 +491,27 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     [ObfuscatedName("TreasureData+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__10_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__16_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__16_1;
+        private static readonly IntPtr NativeFieldInfoPtr___9__16_2;
+        private static readonly IntPtr NativeFieldInfoPtr___9__16_3;
+        private static readonly IntPtr NativeFieldInfoPtr___9__16_4;
+        private static readonly IntPtr NativeFieldInfoPtr___9__19_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__19_1;
+        private static readonly IntPtr NativeFieldInfoPtr___9__29_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__get_WareHouseUnfull_b__10_0_Internal_Boolean_TreasureCardData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__16_0_Internal_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__16_1_Internal_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__16_2_Internal_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__16_3_Internal_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__16_4_Internal_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__LevelEnd_b__19_0_Internal_Boolean_TreasureCardData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__LevelEnd_b__19_1_Internal_CardLevel_TreasureCardData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__get_LevelZombieTypes_b__29_0_Internal_Boolean_ZombieType_0;
+
         /// <summary>
         /// The nested type is found by the game's own "&lt;&gt;c" name under TreasureData, so the
         /// outer class must be initialized first; reading TreasureData's class pointer here ensures

@@ -35,6 +35,18 @@ public partial class UltimateFootballZombie : global::Il2Cpp.BlackFootballZombie
             IL2CPP.il2cpp_gc_wbarrier_set_field(source, source + (int)IL2CPP.il2cpp_field_get_offset(UltimateFootballZombie.NativeFieldInfoPtr_flags), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+    private static readonly IntPtr NativeFieldInfoPtr_flags;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int32_Int32_DmgType_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_Boolean_DmgType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Order matters here. The class pointer must be resolved and the class initialised before any
     /// field or method lookup, because every lookup below takes that pointer.

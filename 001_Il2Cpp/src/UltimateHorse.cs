@@ -14,6 +14,31 @@ namespace Il2Cpp
 {
 	public partial class UltimateHorse : Zombie
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_cursedPlants;
+		private static readonly IntPtr NativeFieldInfoPtr_shootable;
+		private static readonly IntPtr NativeFieldInfoPtr_startRunTimer;
+		private static readonly IntPtr NativeFieldInfoPtr_flaged;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearCursed_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AnimFlagUp_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int32_Int32_DmgType_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AnimRevive_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_Boolean_DmgType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__4_0_Private_Void_0;
+
 		/// <summary>
 		/// Runs once, before any member of this wrapper is used; every field and method handle
 		/// below depends on the class pointer resolved first, so the order of these lines matters.
@@ -299,6 +324,13 @@ namespace Il2Cpp
 		[ObfuscatedName("UltimateHorse+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__9_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__9_1;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnTriggerStay2D_b__9_0_Internal_Boolean_Plant_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnTriggerStay2D_b__9_1_Internal_Boolean_Plant_0;
+
 			/// <summary>
 			/// Compiler-generated singleton that holds the stateless lambdas used by
 			/// OnTriggerStay2D; it is resolved as a nested type of UltimateHorse, so the outer

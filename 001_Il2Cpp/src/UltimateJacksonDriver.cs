@@ -35,6 +35,21 @@ public partial class UltimateJacksonDriver : global::Il2Cpp.JacksonDriver
             IL2CPP.il2cpp_gc_wbarrier_set_field(source, source + (int)IL2CPP.il2cpp_field_get_offset(UltimateJacksonDriver.NativeFieldInfoPtr_jackson), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+    private static readonly IntPtr NativeFieldInfoPtr_jackson;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int32_Int32_DmgType_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_Boolean_DmgType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPoison_Public_Virtual_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddPoisonLevel_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static UltimateJacksonDriver()
     {
         // The class must be found and initialised before the field and method lookups that follow,

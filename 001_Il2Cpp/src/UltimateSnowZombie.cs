@@ -168,6 +168,30 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_shoots;
+        private static readonly IntPtr NativeFieldInfoPtr_bigSnowBall;
+        private static readonly IntPtr NativeFieldInfoPtr_boss;
+        private static readonly IntPtr NativeFieldInfoPtr_bossTimer;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SearchPlant_Private_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot1_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimGetSword_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot3_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int32_Int32_DmgType_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_Boolean_DmgType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, before any member above is used. The class pointer must be set first because
         /// every field and method lookup below takes it as input.

@@ -23,6 +23,11 @@ public partial class ThreeMine
 	[ObfuscatedName("ThreeMine+<>c")]
 	public sealed partial class __c : Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Explode_b__12_0_Internal_Void_Zombie_0;
+
 		/// <summary>
 		/// The nested type is found under ThreeMine's class pointer, so that pointer must already
 		/// be resolved when this runs.

@@ -1,0 +1,18 @@
+using Il2CppInterop.Runtime;
+using System;
+
+namespace Il2Cpp;
+
+// Pumpkin
+public partial class Pumpkin : Plant
+{
+	static Pumpkin()
+	{
+		Il2CppClassPointerStore<Pumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Pumpkin");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr);
+	}
+
+	public Pumpkin(IntPtr pointer) : base(pointer)
+	{
+	}
+}
