@@ -114,20 +114,17 @@ public partial class DoomBlover : Blover
             *(float*) ptr = value;
         }
     }
-    /// <summary>
-    /// Stored natively as a float, not an integer, so an attack count of 3 reads back as 3.0f.
-    /// </summary>
-    public unsafe float attackCount
+    public unsafe int attackCount
     {
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCount);
-            return *(float*) ptr;
+            return *(int*) ptr;
         }
         set
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCount);
-            *(float*) ptr = value;
+            *(int*) ptr = value;
         }
     }
     
