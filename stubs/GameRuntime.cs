@@ -79,8 +79,6 @@ namespace Il2CppStandIn
 			return boxed + HeaderSize;
 		}
 
-		public static void SetStatic(IntPtr field, IntPtr value) => SetStatic<IntPtr>(field, value);
-
 		public static void GetStatic(IntPtr field, void* value)
 		{
 			byte[] stored;

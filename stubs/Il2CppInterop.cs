@@ -136,7 +136,7 @@ namespace Il2CppInterop.Runtime
 
 		public static void il2cpp_field_static_get_value(IntPtr field, void* value) => GameRuntime.GetStatic(field, value);
 
-		public static void il2cpp_field_static_set_value(IntPtr field, void* value) => GameRuntime.SetStatic(field, (IntPtr)value);
+		public static void il2cpp_field_static_set_value(IntPtr field, void* value) => GameRuntime.SetStatic<IntPtr>(field, (IntPtr)value);
 
 		public static IntPtr il2cpp_object_unbox(IntPtr obj) => GameRuntime.Unbox(obj);
 
