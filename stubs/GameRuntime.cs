@@ -1,6 +1,6 @@
 // Stand-in for the game's native IL2CPP runtime (the host program, not rebuilt): a plain in-memory
 // runtime whose objects live in unmanaged memory, so the wrappers' pointer arithmetic works as in the game.
-// Its host side (SetBody, Box, ReadBoxed, SetStatic) lets the example and the tests play the game.
+// Its host side (SetBody, Box, SetStatic) lets the example and the tests play the game.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -13,7 +13,7 @@ namespace Il2CppStandIn
 	public static unsafe class GameRuntime
 	{
 		/// <summary>Class pointer and monitor, as in front of every IL2CPP object.</summary>
-		public const int HeaderSize = 16;
+		private const int HeaderSize = 16;
 		private const int FieldSize = 16;
 		private const int MaxFields = 4096;
 
@@ -138,7 +138,5 @@ namespace Il2CppStandIn
 			*(T*)Unbox(boxed) = value;
 			return boxed;
 		}
-
-		public static T ReadBoxed<T>(IntPtr boxed) where T : unmanaged => *(T*)Unbox(boxed);
 	}
 }

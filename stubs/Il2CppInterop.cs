@@ -11,9 +11,9 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
 	public sealed class CallerCountAttribute : Attribute
 	{
-		public CallerCountAttribute(int count) => Count = count;
-
-		public int Count { get; }
+		public CallerCountAttribute(int count)
+		{
+		}
 	}
 
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
@@ -30,9 +30,9 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
 	public sealed class ObfuscatedNameAttribute : Attribute
 	{
-		public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
-
-		public string ObfuscatedName { get; }
+		public ObfuscatedNameAttribute(string obfuscatedName)
+		{
+		}
 	}
 }
 
@@ -43,14 +43,7 @@ namespace Il2CppInterop.Runtime.Attributes
 	{
 		public OriginalNameAttribute(string assemblyName, string @namespace, string name)
 		{
-			AssemblyName = assemblyName;
-			Namespace = @namespace;
-			Name = name;
 		}
-
-		public string AssemblyName { get; }
-		public string Namespace { get; }
-		public string Name { get; }
 	}
 }
 
