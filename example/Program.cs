@@ -11,7 +11,7 @@ unsafe
 {
 	IntPtr sse = Il2CppClassPointerStore<X86.Sse>.NativeClassPtr;
 	GameRuntime.SetBody(IL2CPP.GetIl2CppMethodByToken(sse, 100666512), (obj, args) => GameRuntime.Box(true));
-	GameRuntime.SetBody(IL2CPP.GetIl2CppMethodByToken(sse, 100666514), (obj, args) => GameRuntime.Box(*(v128*)args[0]));
+	GameRuntime.SetBody(IL2CPP.GetIl2CppMethodByToken(sse, 100666514), (obj, args) => GameRuntime.Box(**(v128**)args[0]));
 
 	float* input = stackalloc float[] { 1f, 2.5f, -3f, 4.75f };
 	v128 loaded = X86.Sse.loadu_ps(input);

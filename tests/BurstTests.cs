@@ -15,7 +15,7 @@ public unsafe class BurstTests
 	[Fact]
 	public void SseRoutinesReturnWhatTheGameComputes()
 	{
-		GameRuntime.SetBody(SseMethod(100666514), (obj, args) => GameRuntime.Box(*(v128*)args[0]));
+		GameRuntime.SetBody(SseMethod(100666514), (obj, args) => GameRuntime.Box(**(v128**)args[0]));
 		GameRuntime.SetBody(SseMethod(100666512), (obj, args) => GameRuntime.Box(true));
 		float* input = stackalloc float[] { 1.5f, -2f, 3.25f, 8f };
 
@@ -23,6 +23,22 @@ public unsafe class BurstTests
 
 		Assert.Equal(new[] { 1.5f, -2f, 3.25f, 8f }, new System.Span<float>(&loaded, 4).ToArray());
 		Assert.True(X86.Sse.IsSseSupported);
+	}
+
+	[Fact]
+	public void SseLoadsHandTheGameTheAddressOfTheBuffer()
+	{
+		var received = new System.Collections.Generic.List<System.IntPtr>();
+		foreach (int token in new[] { 100666513, 100666514, 100666600, 100666602 })
+			GameRuntime.SetBody(SseMethod(token), (obj, args) => { received.Add(*(System.IntPtr*)args[0]); return GameRuntime.Box(default(v128)); });
+		float* input = stackalloc float[] { 1.5f, -2f, 3.25f, 8f };
+
+		X86.Sse.load_ps(input);
+		X86.Sse.loadu_ps(input);
+		X86.Sse.loadu_si16(input);
+		X86.Sse.loadu_si64(input);
+
+		Assert.Equal(new[] { (System.IntPtr)input, (System.IntPtr)input, (System.IntPtr)input, (System.IntPtr)input }, received);
 	}
 
 	[Fact]

@@ -104,12 +104,12 @@ namespace Unity.Burst.Intrinsics {
             [CallerCount(3)]
             [CachedScanResults(RefRangeStart = 173831, RefRangeEnd = 173834, XrefRangeStart = 173831, XrefRangeEnd = 173834, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static v128 loadu_ps(void* ptr) {
-                // One slot per native parameter; the runtime reads the argument array as an array
-                // of pointers, so the pointer value itself is stored rather than a boxed copy.
+                // One slot per native parameter; the runtime reads each slot as the address of the
+                // argument's value, so the slot holds the address of the pointer parameter.
                 IntPtr* args = stackalloc IntPtr[1];
                 // The address is forwarded unchanged and never checked here; whatever memory it
                 // names is read by the native method, so it must stay valid for the whole call.
-                args[0] = (IntPtr)ptr;
+                args[0] = (IntPtr)(&ptr);
                 IntPtr exception = IntPtr.Zero;
                 // The call goes through the IL2CPP runtime rather than a direct native call; a
                 // null instance pointer is passed because the target method is static.
@@ -147,7 +147,7 @@ namespace Unity.Burst.Intrinsics {
                 // The single slot mirrors the one pointer parameter of the native method; adding
                 // parameters natively would need a larger stackalloc and matching order.
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)mem_addr;
+                args[0] = (IntPtr)(&mem_addr);
                 IntPtr exception = IntPtr.Zero;
                 // The handle field name encodes the native signature, returning v128 and taking a
                 // void pointer, which is what the argument array and unbox assume.
@@ -166,7 +166,7 @@ namespace Unity.Burst.Intrinsics {
                 // Same single-argument layout as the other load wrappers; the argument order in
                 // this array must match the native parameter order.
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)mem_addr;
+                args[0] = (IntPtr)(&mem_addr);
                 IntPtr exception = IntPtr.Zero;
                 // Each wrapper uses its own cached method handle; passing the handle of a
                 // different overload would call the wrong native routine with mismatched

@@ -187,11 +187,11 @@ public abstract partial class X86 : Il2CppSystem.Object
 			// and the check then raises nothing.
 			nint ex = default;
 			// Native invoke takes an array of argument pointers. For a pointer-typed parameter the
-			// slot holds the pointer value itself, not the address of a local, so one stackalloc
+			// slot holds the address of the parameter, as for any value, so one stackalloc
 			// slot is enough. The slot lives only for this call, which is fine because the invoke
 			// finishes before the method returns.
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = (nint)ptr;
+			*intPtr = (nint)(&ptr);
 			// Static invoke with a one-element argument array. The caller must pass a pointer that
 			// meets the alignment and lifetime rules of the native load. This wrapper does no
 			// check of its own; the argument is forwarded as given, including null.
