@@ -103,7 +103,7 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) => GameRuntime.Method(clazz, "#" + token);
 
-		/// <summary>The method of klass with this name and signature, for wrappers that have no token for it.</summary>
+		/// <summary>The method of clazz with this name and signature, for wrappers that have no token for it.</summary>
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
 			=> GameRuntime.Method(clazz, (isGeneric ? "<>" : "") + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
 

@@ -20,8 +20,8 @@ public unsafe class BrickBreakerTests
 
 		BrickBall ball = Game.New<BrickBall>();
 		ball.speed = 7.5f;
-		IntPtr speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BrickBall>.NativeClassPtr, "speed");
-		Assert.Equal(7.5f, *(float*)(ball.Pointer + (int)IL2CPP.il2cpp_field_get_offset(speed)));
+		IntPtr speedField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BrickBall>.NativeClassPtr, "speed");
+		Assert.Equal(7.5f, *(float*)(ball.Pointer + (int)IL2CPP.il2cpp_field_get_offset(speedField)));
 		Assert.Equal(7.5f, ball.speed);
 
 		Collider2D wall = Game.New<Collider2D>();

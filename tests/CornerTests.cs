@@ -17,8 +17,8 @@ public unsafe class CornerTests
 		corner.theColumn = 7;
 		corner.next = following;
 
-		IntPtr row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Corner>.NativeClassPtr, "theRow");
-		Assert.Equal(3, *(int*)(corner.Pointer + (int)IL2CPP.il2cpp_field_get_offset(row)));
+		IntPtr rowField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Corner>.NativeClassPtr, "theRow");
+		Assert.Equal(3, *(int*)(corner.Pointer + (int)IL2CPP.il2cpp_field_get_offset(rowField)));
 		Assert.Equal((3, 7), (corner.theRow, corner.theColumn));
 		Assert.Equal(following.Pointer, corner.next.Pointer);
 		Assert.Null(corner.pre);

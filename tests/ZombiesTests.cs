@@ -14,8 +14,8 @@ public unsafe class ZombiesTests
 	{
 		var zombie = Game.New<ProjectileZombie>();
 		zombie.v = new Vector2 { x = 1.5f, y = -4f };
-		IntPtr v = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProjectileZombie>.NativeClassPtr, "v");
-		Vector2 held = *(Vector2*)((byte*)zombie.Pointer + IL2CPP.il2cpp_field_get_offset(v));
+		IntPtr vField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProjectileZombie>.NativeClassPtr, "v");
+		Vector2 held = *(Vector2*)((byte*)zombie.Pointer + IL2CPP.il2cpp_field_get_offset(vField));
 		Assert.Equal((1.5f, -4f), (held.x, held.y));
 		Assert.Equal((1.5f, -4f), (zombie.v.x, zombie.v.y));
 

@@ -97,7 +97,7 @@ public partial class AchievementText : UnityEngine.MonoBehaviour
             var offset = (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t1);
             // Reference stores go through the GC write barrier so the native collector sees the
             // new reference. A raw pointer write would skip it.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__instance, (IntPtr)(__instance + offset), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__instance, __instance + offset, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -113,7 +113,7 @@ public partial class AchievementText : UnityEngine.MonoBehaviour
         { 
             var __instance = this.Pointer;
             var offset = (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t2);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__instance, (IntPtr)(__instance + offset), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__instance, __instance + offset, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     

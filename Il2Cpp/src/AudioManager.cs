@@ -48,18 +48,17 @@ namespace Il2Cpp
 			[CachedScanResults(RefRangeStart = 95614, RefRangeEnd = 95615, XrefRangeStart = 95584, XrefRangeEnd = 95614, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr flag;
+				IntPtr exc;
 				// Static getter: the instance argument is IntPtr.Zero because there is no
 				// receiver.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_AudioManager_0, IntPtr.Zero, null, out flag);
-				// Turns a native exception reported through flag into a managed one before the
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AudioManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_AudioManager_0, IntPtr.Zero, null, out exc);
+				// Turns a native exception reported through exc into a managed one before the
 				// return pointer is used.
-				Il2CppException.RaiseExceptionIfNecessary(flag);
-				IntPtr intPtr2 = intPtr;
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				AudioManager audioManager;
 				// A zero pointer maps to null instead of a wrapper around nothing, so callers must
 				// check for null before use.
-				if (intPtr == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					audioManager = null;
 				}
@@ -67,7 +66,7 @@ namespace Il2Cpp
 				{
 					// The pool hands back one managed wrapper for a given native pointer, so
 					// repeated reads do not each allocate a new wrapper.
-					audioManager = Il2CppObjectPool.Get<AudioManager>(intPtr2);
+					audioManager = Il2CppObjectPool.Get<AudioManager>(result);
 				}
 				return audioManager;
 			}
@@ -80,18 +79,18 @@ namespace Il2Cpp
 			// The result is discarded; the call throws on a null or released object before
 			// anything is sent to native code.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr flag;
-			IL2CPP.il2cpp_runtime_invoke(AudioManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-			Il2CppException.RaiseExceptionIfNecessary(flag);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(AudioManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(148)]
 		[CachedScanResults(RefRangeStart = 6, RefRangeEnd = 154, XrefRangeStart = 6, XrefRangeEnd = 154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe AudioManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioManager>.NativeClassPtr))
 		{
-			IntPtr flag;
-			IL2CPP.il2cpp_runtime_invoke(AudioManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-			Il2CppException.RaiseExceptionIfNecessary(flag);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(AudioManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -113,7 +112,7 @@ namespace Il2Cpp
 				IntPtr intPtr;
 				// The static field holds an object reference, so a pointer-sized slot receives its
 				// value.
-				IL2CPP.il2cpp_field_static_get_value(AudioManager.NativeFieldInfoPtr_instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(AudioManager.NativeFieldInfoPtr_instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				AudioManager audioManager;
 				if (intPtr2 == IntPtr.Zero)
@@ -140,7 +139,7 @@ namespace Il2Cpp
 				// The field offset is looked up at run time, so the wrapper keeps working if the
 				// native layout shifts, provided the field name stays the same.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager.NativeFieldInfoPtr_audioSource));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				AudioSource source;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -204,9 +203,9 @@ namespace Il2Cpp
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr flag;
-				IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-				Il2CppException.RaiseExceptionIfNecessary(flag);
+				IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[CallerCount(0)]
@@ -214,12 +213,12 @@ namespace Il2Cpp
 			public unsafe bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr flag;
+				IntPtr exc;
 				// The native call returns a boxed bool; the box is unwrapped here and must not be
 				// null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-				Il2CppException.RaiseExceptionIfNecessary(flag);
-				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -232,18 +231,17 @@ namespace Il2Cpp
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr flag;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-					Il2CppException.RaiseExceptionIfNecessary(flag);
-					IntPtr intPtr2 = intPtr;
+					IntPtr exc;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					Object @object;
-					if (intPtr == IntPtr.Zero)
+					if (result == IntPtr.Zero)
 					{
 						@object = null;
 					}
 					else
 					{
-						@object = Il2CppObjectPool.Get<Object>(intPtr2);
+						@object = Il2CppObjectPool.Get<Object>(result);
 					}
 					return @object;
 				}
@@ -254,9 +252,9 @@ namespace Il2Cpp
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr flag;
-				IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-				Il2CppException.RaiseExceptionIfNecessary(flag);
+				IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -270,18 +268,17 @@ namespace Il2Cpp
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr flag;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out flag);
-					Il2CppException.RaiseExceptionIfNecessary(flag);
-					IntPtr intPtr2 = intPtr;
+					IntPtr exc;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(AudioManager._PlaySoundCoroutine_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					Object @object;
-					if (intPtr == IntPtr.Zero)
+					if (result == IntPtr.Zero)
 					{
 						@object = null;
 					}
 					else
 					{
-						@object = Il2CppObjectPool.Get<Object>(intPtr2);
+						@object = Il2CppObjectPool.Get<Object>(result);
 					}
 					return @object;
 				}
@@ -302,7 +299,7 @@ namespace Il2Cpp
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr___1__state));
 					// Value fields are read and written in place with no write barrier, because
 					// they hold no object reference.
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
@@ -315,7 +312,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr___2__current));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Object @object;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -342,7 +339,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					AudioManager audioManager;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -366,7 +363,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr_clip));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					AudioClip audioClip;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -390,7 +387,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr_volume));
-					return *(float*)((void*)intPtr);
+					return *(float*)intPtr;
 				}
 				set
 				{
@@ -403,7 +400,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr_pitch));
-					return *(float*)((void*)intPtr);
+					return *(float*)intPtr;
 				}
 				set
 				{
@@ -419,7 +416,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioManager._PlaySoundCoroutine_d__6.NativeFieldInfoPtr__source_5__2));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					AudioSource audioSource;
 					if (intPtr2 == IntPtr.Zero)
 					{

@@ -20,10 +20,9 @@ public partial class AutoFertilizer : GardenEquipment
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = null;
 		// The first conversion checks for null and throws on a detached wrapper. After that, the
 		// call passes no arguments.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -37,8 +36,7 @@ public partial class AutoFertilizer : GardenEquipment
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoFertilizer>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// An exception from the native constructor surfaces here, after the wrapper already holds
 		// the allocated pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

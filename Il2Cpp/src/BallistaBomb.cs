@@ -106,7 +106,7 @@ namespace Il2Cpp
                 // Setting through the GC write barrier, rather than a plain pointer store like the
                 // value-type fields, lets the native collector track the new reference. The
                 // non-NotNull conversion lets a null value clear the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -61,13 +61,13 @@ public partial class Board : MonoBehaviour
             // This first call exists for its null check: it throws on a wrapper whose native
             // pointer is gone before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             // Runs the native Dispose; a managed exception thrown inside it comes back through
-            // intPtr rather than propagating.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            // exc rather than propagating.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns a native exception into a managed one; without this a failure inside the
             // routine would be silently lost.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -77,12 +77,12 @@ public partial class Board : MonoBehaviour
             // Steps the routine once. It returns false when the routine has finished, after which
             // the current value should not be relied on.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, so the result must be unboxed; reading the
             // returned pointer directly would give an address, not the flag.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -96,14 +96,13 @@ public partial class Board : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr ptr = intPtr2;
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object obj;
                 // A zero pointer means no native object; it maps to null rather than to a wrapper
                 // around nothing.
-                if (intPtr2 == default(IntPtr))
+                if (result == default(IntPtr))
                 {
                     obj = null;
                 }
@@ -111,7 +110,7 @@ public partial class Board : MonoBehaviour
                 {
                     // The pool hands back a wrapper for this pointer, so a caller should compare
                     // wrappers by their pointer, not by reference.
-                    obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                    obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
                 return obj;
             }
@@ -124,9 +123,9 @@ public partial class Board : MonoBehaviour
             // Reset goes to the native routine as is; whatever the native side does, including
             // throwing, surfaces through the check below.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -140,18 +139,17 @@ public partial class Board : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr ptr = intPtr2;
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object obj;
-                if (intPtr2 == default(IntPtr))
+                if (result == default(IntPtr))
                 {
                     obj = null;
                 }
                 else
                 {
-                    obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                    obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
                 return obj;
             }
@@ -167,11 +165,11 @@ public partial class Board : MonoBehaviour
             {
                 // The field offset is read from the runtime on each access instead of being fixed,
                 // so a layout change in the native class needs no edit here.
-                return *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state))) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -181,8 +179,8 @@ public partial class Board : MonoBehaviour
             {
                 // The field holds a reference, so this reads the object pointer stored at the
                 // offset rather than the object itself.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                intPtr = *(nint*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                intPtr = *(nint*)intPtr;
                 if (intPtr == default(IntPtr))
                 {
                     return null;
@@ -195,7 +193,7 @@ public partial class Board : MonoBehaviour
                 // References must be written through the write barrier so the garbage collector
                 // sees the new value; a plain pointer store could let the object be collected
                 // while still referenced. A null value stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -206,8 +204,8 @@ public partial class Board : MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                intPtr = *(nint*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                intPtr = *(nint*)intPtr;
                 if (intPtr == default(IntPtr))
                 {
                     return null;
@@ -219,7 +217,7 @@ public partial class Board : MonoBehaviour
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as for the current value: a direct store here could
                 // leave the board unreachable to the collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

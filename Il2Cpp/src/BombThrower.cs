@@ -47,10 +47,10 @@ namespace Il2Cpp
 		[CallerCount(1)]
 		public unsafe BombThrower() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BombThrower>.NativeClassPtr))
 		{
-			var var_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The chained constructor has already allocated the native object. This call runs its
 			// native constructor body with no arguments.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, var_ptr, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, out var exc);
 			// Any exception thrown in native code is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -87,7 +87,7 @@ namespace Il2Cpp
 		[CallerCount(0)]
 		public override unsafe void Awake()
 		{
-			var var_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Resolves the override on the object's actual native class, so a subclass's native
 			// Awake runs instead of this class's own method.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -98,7 +98,7 @@ namespace Il2Cpp
 		[CallerCount(7052)]
 		public override unsafe void PlayMachineSound()
 		{
-			var var_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the same virtual dispatch as Awake, so a native error here reaches the caller
 			// as a managed exception.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -109,7 +109,7 @@ namespace Il2Cpp
 		[CallerCount(0)]
 		public override unsafe void CreateBomb()
 		{
-			var var_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateBomb_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -118,7 +118,7 @@ namespace Il2Cpp
 		[CallerCount(0)]
 		public override unsafe void MoveUpdate()
 		{
-			var var_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

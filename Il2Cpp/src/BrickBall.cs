@@ -48,10 +48,9 @@ public partial class BrickBall : MonoBehaviour
     public unsafe void Awake()
     {
         IntPtr exc = default;
-        void* argsArray = null;
         // Awake takes no arguments, so a null argument array is passed. A native exception comes
         // back through exc rather than unwinding into managed code.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows any native exception as a managed one; without this a failure inside the game's
         // method would be silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,8 +61,7 @@ public partial class BrickBall : MonoBehaviour
     public unsafe void FixedUpdate()
     {
         IntPtr exc = default;
-        void* argsArray = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -72,8 +70,7 @@ public partial class BrickBall : MonoBehaviour
     public unsafe void Die()
     {
         IntPtr exc = default;
-        void* argsArray = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -88,7 +85,7 @@ public partial class BrickBall : MonoBehaviour
         // A null collider is allowed and passes a zero pointer, unlike this, which must be
         // non-null.
         argsArray[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -99,7 +96,7 @@ public partial class BrickBall : MonoBehaviour
         IntPtr exc = default;
         void** argsArray = stackalloc void*[1];
         argsArray[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SimulateCollisionBounce_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SimulateCollisionBounce_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -110,7 +107,7 @@ public partial class BrickBall : MonoBehaviour
         IntPtr exc = default;
         void** argsArray = stackalloc void*[1];
         argsArray[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionEnter2D_Private_Void_Collision2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionEnter2D_Private_Void_Collision2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,8 +116,7 @@ public partial class BrickBall : MonoBehaviour
     public unsafe BrickBall() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2Cpp.BrickBall>.NativeClassPtr))
     {
         IntPtr exc = default;
-        void* argsArray = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -46,12 +46,11 @@ public class BrickManager : MonoBehaviour
     {
         // Throws before the invoke if this wrapper has no native object behind it.
         Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
+        IntPtr exc;
         // The parameter array is null because the method takes no arguments, and the return value
         // is ignored since it returns void.
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
     
@@ -60,10 +59,9 @@ public class BrickManager : MonoBehaviour
     public unsafe void Start()
     {
         Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
     
@@ -72,10 +70,9 @@ public class BrickManager : MonoBehaviour
     public unsafe void Update()
     {
         Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeMethodInfoPtr_SetGraves_Private_Void_0;
     
@@ -84,10 +81,9 @@ public class BrickManager : MonoBehaviour
     public unsafe void SetGraves()
     {
         Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGraves_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGraves_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
@@ -95,10 +91,9 @@ public class BrickManager : MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20215, XrefRangeEnd = 20216, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe BrickManager() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrickManager>.NativeClassPtr))
     {
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeFieldInfoPtr_Instance;
     /// <summary>
@@ -124,16 +119,16 @@ public class BrickManager : MonoBehaviour
         {
             // Address of the reference slot inside the object, at the runtime's offset for board,
             // not the referenced Board itself.
-            IntPtr structPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));;
-            IntPtr field = *(IntPtr*)structPtr;
+            IntPtr address = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+            IntPtr field = *(IntPtr*)address;
             return field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Board>(field);
         }
         set
         {
-            IntPtr structPtr = Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the collector sees the new reference;
             // a plain pointer store would skip that.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(structPtr, (IntPtr)((byte*)structPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -160,14 +155,14 @@ public class BrickManager : MonoBehaviour
     {
         get
         {
-            IntPtr structPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_launcher));;
-            IntPtr field = *(IntPtr*)structPtr;
+            IntPtr address = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_launcher));
+            IntPtr field = *(IntPtr*)address;
             return field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallLauncher>(field);
         }
         set
         {
-            IntPtr structPtr = Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(structPtr, (IntPtr)((byte*)structPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_launcher)), Il2CppObjectBaseToPtr(value));
+            IntPtr thisPtr = Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_launcher)), Il2CppObjectBaseToPtr(value));
         }
     }
     

@@ -23,45 +23,45 @@ namespace Il2Cpp
         {
             // Throws if this wrapper has no native object behind it, before any invoke is
             // attempted.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr local_exc;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
             // Awake takes no arguments, so a null argument array is passed; a native exception is
-            // returned through local_exc and not thrown directly.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exc);
+            // returned through exc and not thrown directly.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows any native exception on the managed side so the failure is not silently
             // dropped.
-            Il2CppException.RaiseExceptionIfNecessary(local_exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39640, XrefRangeEnd = 39644, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe void FixedUpdate()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr local_exc;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
             // Same invoke pattern as Awake, for the physics-step callback.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exc);
-            Il2CppException.RaiseExceptionIfNecessary(local_exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39644, XrefRangeEnd = 39660, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe void Update()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr local_exc;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
             // Same invoke pattern as Awake, for the per-frame callback.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exc);
-            Il2CppException.RaiseExceptionIfNecessary(local_exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(148)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 6, RefRangeEnd = 154, XrefRangeStart = 6, XrefRangeEnd = 154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CannonExplodeSplat(): this(pointer:IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CannonExplodeSplat>.NativeClassPtr))
         {
-            IntPtr local_exc;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exc);
-            Il2CppException.RaiseExceptionIfNecessary(local_exc);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_row;
@@ -107,12 +107,12 @@ namespace Il2Cpp
                 // Reads the native int field in place at this object's base pointer plus the
                 // runtime-reported offset, so the value is always the live native one and no
                 // managed copy is cached.
-                IntPtr local_native_addr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
-                return *(int*) (void*) local_native_addr;
+                IntPtr address = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+                return *(int*) address;
             }
             set
             {
-                *(int*) (void*)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+                *(int*) (void*)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
             }
         }
 
@@ -120,12 +120,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr local_native_addr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage));
-                return *(int*) (void*) local_native_addr;
+                IntPtr address = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage));
+                return *(int*) address;
             }
             set
             {
-                *(int*) (void*)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage)) = value;
+                *(int*) (void*)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage)) = value;
             }
         }
 
@@ -133,21 +133,20 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr local_native_addr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb));
-                IntPtr local_ret = *(IntPtr*) (void*) local_native_addr;
+                IntPtr address = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb));
+                IntPtr local_ret = *(IntPtr*) address;
                 // A zero native pointer comes back as null; any other pointer is wrapped through
                 // the object pool, which can hand back an existing wrapper for the same native
                 // object.
-                UnityEngine.Rigidbody2D local_ret2 = local_ret == IntPtr.Zero ? (UnityEngine.Rigidbody2D) null : Il2CppObjectPool.Get<UnityEngine.Rigidbody2D>(local_ret);
-                return local_ret2;
+                return local_ret == IntPtr.Zero ? (UnityEngine.Rigidbody2D) null : Il2CppObjectPool.Get<UnityEngine.Rigidbody2D>(local_ret);
             }
             set
             {
-                IntPtr local_native_thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are stored through the GC write barrier rather than a raw
                 // pointer write, so the native collector sees the new reference; a null value
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(local_native_thisPtr, (IntPtr) ((byte*) local_native_thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -155,17 +154,16 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr local_native_addr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-                IntPtr local_ret = *(IntPtr*) (void*) local_native_addr;
+                IntPtr address = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+                IntPtr local_ret = *(IntPtr*) address;
                 // Same null rule as rb: a zero pointer gives null, otherwise the pooled Board
                 // wrapper for that native object.
-                Il2Cpp.Board local_ret2 = local_ret == IntPtr.Zero ? (Il2Cpp.Board) null : Il2CppObjectPool.Get<Il2Cpp.Board>(local_ret);
-                return local_ret2;
+                return local_ret == IntPtr.Zero ? (Il2Cpp.Board) null : Il2CppObjectPool.Get<Il2Cpp.Board>(local_ret);
             }
             set
             {
-                IntPtr local_native_thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(local_native_thisPtr, (IntPtr) ((byte*) local_native_thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -66,12 +66,12 @@ public partial class CherryBlover : Plant
 	public unsafe bool CheckZombie(Zombie zombie)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CherryBlover.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(CherryBlover.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed, so it is unboxed before it is read.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(77)]
@@ -79,12 +79,11 @@ public partial class CherryBlover : Plant
 	public unsafe CherryBlover()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CherryBlover>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* args = null;
+		IntPtr exc = default(IntPtr);
 		// Runs the native parameterless constructor on the object that il2cpp_object_new
-		// allocated. args stays null because the constructor takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(CherryBlover.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// allocated. The argument array is null because the constructor takes no parameters.
+		IL2CPP.il2cpp_runtime_invoke(CherryBlover.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_head;
@@ -133,14 +132,14 @@ public partial class CherryBlover : Plant
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CherryBlover.NativeFieldInfoPtr_head));
 			// A zero field means no Transform is assigned and maps to null.
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the garbage collector see the new reference, which a plain
 			// pointer store could hide from it. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(CherryBlover.NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(CherryBlover.NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

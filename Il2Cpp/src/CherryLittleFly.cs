@@ -32,10 +32,9 @@ public partial class CherryLittleFly : UltimateLittleFly
 	public unsafe CherryLittleFly()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(CherryLittleFly.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(CherryLittleFly.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_dmg;

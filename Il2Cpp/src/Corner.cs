@@ -24,62 +24,53 @@ public unsafe class Corner : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 66891, XrefRangeEnd = 66904, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDrawGizmos()
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
-        IntPtr* __args = null;
+        IntPtr exc;
         // With no arguments the argument array is null. Any native exception comes back in
-        // __exception instead of unwinding through this frame.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, __this, (void**)__args, out __exception);
+        // exc instead of unwinding through this frame.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, this.Pointer, null, out exc);
         // Turns a non-zero native exception into a managed throw; with a zero pointer the call
         // simply returns.
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetPosition()
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Private_Void_0, __this, (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Private_Void_0, this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 66904, XrefRangeEnd = 66928, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnTriggerStay2D(UnityEngine.Collider2D collision)
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
+        IntPtr exc;
         // One slot per native parameter, in declaration order. A null collision becomes a zero
         // pointer rather than a managed failure here.
-        IntPtr* __args = stackalloc IntPtr[1]
+        IntPtr* args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(collision)
         };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0, __this, (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0, this.Pointer, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void MoveRight()
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveRight_Public_Void_0, __this, (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveRight_Public_Void_0, this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void MoveLeft()
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveLeft_Public_Void_0, __this, (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveLeft_Public_Void_0, this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -89,11 +80,9 @@ public unsafe class Corner : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 66928, RefRangeEnd = 66929, XrefRangeStart = 66928, XrefRangeEnd = 66928, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void MoveUp()
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveUp_Public_Void_0, __this, (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveUp_Public_Void_0, this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -103,11 +92,9 @@ public unsafe class Corner : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 66929, RefRangeEnd = 66932, XrefRangeStart = 66929, XrefRangeEnd = 66929, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void MoveDown()
     {
-        var __this = this.Pointer;
-        IntPtr __exception;
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveDown_Public_Void_0, __this, (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveDown_Public_Void_0, this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     // Constructor
@@ -117,10 +104,9 @@ public unsafe class Corner : UnityEngine.MonoBehaviour
     {
         // Allocates a fresh native object in the base call, then runs the native parameterless
         // constructor on it. A native exception is rethrown here.
-        IntPtr __exception;
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static Corner()
     {
@@ -282,11 +268,11 @@ public unsafe class Corner : UnityEngine.MonoBehaviour
         {
             // Only the owner pointer must be non-null. The assigned value goes through
             // Il2CppObjectBaseToPtr, so a null Corner can be stored to clear the link.
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier rather than a plain pointer store, so
             // the native collector sees the new reference. A raw store here could leave the
             // referenced Corner unreported to the collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -304,8 +290,8 @@ public unsafe class Corner : UnityEngine.MonoBehaviour
         // Same barrier rule as next: keep this write on il2cpp_gc_wbarrier_set_field.
         set
         {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -40,11 +40,11 @@ public partial class DoomSeaShroom : Plant
 		// Throws on a wrapper with no native object before anything is invoked. The result is
 		// discarded.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		// A native exception does not cross the boundary. It comes back in intPtr and is rethrown
+		IntPtr exc;
+		// A native exception does not cross the boundary. It comes back in exc and is rethrown
 		// as a managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr_Eat_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr_Eat_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -52,9 +52,9 @@ public partial class DoomSeaShroom : Plant
 	public unsafe void AnimShoot()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -64,23 +64,23 @@ public partial class DoomSeaShroom : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Native invoke takes an array of argument pointers, and this single slot holds the
 		// zombie.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool comes back boxed. It is unboxed only after the exception check, since a failed
 		// call leaves no result to read.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(77)]
 	[CachedScanResults(RefRangeStart = 43823, RefRangeEnd = 43900, XrefRangeStart = 43823, XrefRangeEnd = 43900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe DoomSeaShroom() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoomSeaShroom>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(DoomSeaShroom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public DoomSeaShroom(IntPtr pointer) : base(pointer)

@@ -57,10 +57,10 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105046, XrefRangeEnd = 105228, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ExploreMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExploreMenu>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr ptr);
-			// Any exception thrown by native code comes back through ptr and is rethrown here as a
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exc);
+			// Any exception thrown by native code comes back through exc and is rethrown here as a
 			// managed exception, so callers see native failures as ordinary exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -78,24 +78,24 @@ namespace Il2Cpp
 			// Awake is looked up through il2cpp_object_get_virtual_method, so an override in a
 			// native subclass runs; the other methods invoke their method pointer directly and
 			// never dispatch virtually.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExploreMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExploreMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 104733, XrefRangeEnd = 104776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void EnterRandomLevel()
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_EnterRandomLevel_Public_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_EnterRandomLevel_Public_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 104776, XrefRangeEnd = 104778, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void UpdateScene()
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_UpdateScene_Public_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_UpdateScene_Public_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(5)]
@@ -104,16 +104,16 @@ namespace Il2Cpp
 		{
 			// Invoked directly by method pointer even though the native method is private, so
 			// access checks do not apply from managed callers.
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_UpdateWindows_Private_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_UpdateWindows_Private_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 104866, XrefRangeEnd = 104892, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void ResetWindows()
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_ResetWindows_Public_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_ResetWindows_Public_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -127,32 +127,32 @@ namespace Il2Cpp
 			*args = IL2CPP.Il2CppObjectBaseToPtr(window);
 			// Arguments are passed as an array of pointers, so the stack buffer must stay alive
 			// until il2cpp_runtime_invoke returns, which it does since it is a local of this call.
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_ClickWindow_Public_Void_ExploreEnterWindow_0, base.Pointer, (void**)args, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_ClickWindow_Public_Void_ExploreEnterWindow_0, base.Pointer, (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(5)]
 		[CachedScanResults(RefRangeStart = 104980, RefRangeEnd = 104985, XrefRangeStart = 104945, XrefRangeEnd = 104980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void UpdateTitleText()
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_UpdateTitleText_Private_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_UpdateTitleText_Private_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 104985, XrefRangeEnd = 105005, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SwitchUpperScene()
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_SwitchUpperScene_Public_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_SwitchUpperScene_Public_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105005, XrefRangeEnd = 105025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SwithLowerScene()
 		{
-			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_SwithLowerScene_Public_Void_0, base.Pointer, null, out IntPtr ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IL2CPP.il2cpp_runtime_invoke(ExploreMenu.NativeMethodInfoPtr_SwithLowerScene_Public_Void_0, base.Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Transform upperHead

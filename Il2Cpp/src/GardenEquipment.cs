@@ -99,13 +99,13 @@ namespace Il2Cpp
         {
             // Arguments are passed as an array of native object pointers, in the order of the
             // native signature: garden first, then data.
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(garden),
                 IL2CPP.Il2CppObjectBaseToPtr(data)
             };
             // Static method, so the instance pointer is IntPtr.Zero.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GardenEquipment.NativeMethodInfoPtr_SetEquipment_Public_Static_GardenEquipment_Garden_EquipmentData_0, IntPtr.Zero, (void**)ptr, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GardenEquipment.NativeMethodInfoPtr_SetEquipment_Public_Static_GardenEquipment_Garden_EquipmentData_0, IntPtr.Zero, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A native null comes back as null; otherwise the pool supplies the wrapper for that
             // native pointer.
@@ -135,17 +135,17 @@ namespace Il2Cpp
             {
                 // Reads the field straight from memory at the runtime-reported offset; the offset
                 // is looked up on every access, not cached.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_data));
-                IntPtr objectPtr = *(IntPtr*)intPtr;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_data));
+                IntPtr objectPtr = *(IntPtr*)address;
                 // A zero pointer in the field maps to null, not to an empty wrapper.
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<EquipmentData>(objectPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the collector sees
                 // the new reference; a raw pointer store would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -153,14 +153,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_garden));
-                IntPtr objectPtr = *(IntPtr*)intPtr;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_garden));
+                IntPtr objectPtr = *(IntPtr*)address;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Garden>(objectPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_garden)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_garden)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -168,14 +168,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_preview));
-                IntPtr objectPtr = *(IntPtr*)intPtr;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_preview));
+                IntPtr objectPtr = *(IntPtr*)address;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_preview)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_preview)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -183,14 +183,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_main));
-                IntPtr objectPtr = *(IntPtr*)intPtr;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_main));
+                IntPtr objectPtr = *(IntPtr*)address;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_main)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_main)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -198,14 +198,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_spriteRenderers));
-                IntPtr objectPtr = *(IntPtr*)intPtr;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_spriteRenderers));
+                IntPtr objectPtr = *(IntPtr*)address;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(objectPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_spriteRenderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_spriteRenderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -213,14 +213,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_timer));
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_timer));
                 // Value-type fields are read and written in place, with no barrier and no boxing.
-                return *(float*)intPtr;
+                return *(float*)address;
             }
             set
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_timer));
-                *(float*)ptr = value;
+                var address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_timer));
+                *(float*)address = value;
             }
         }
 
@@ -228,13 +228,13 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_period));
-                return *(float*)intPtr;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_period));
+                return *(float*)address;
             }
             set
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_period));
-                *(float*)ptr = value;
+                var address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_period));
+                *(float*)address = value;
             }
         }
     }

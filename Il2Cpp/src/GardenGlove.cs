@@ -61,14 +61,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenGlove.NativeFieldInfoPtr_gold));
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenGlove.NativeFieldInfoPtr_gold));
                 // The native bool occupies one byte; any non-zero value reads as true.
-                return (*(byte*)intPtr) != 0;
+                return (*(byte*)address) != 0;
             }
             set
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenGlove.NativeFieldInfoPtr_gold));
-                *(bool*)ptr = value;
+                var address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenGlove.NativeFieldInfoPtr_gold));
+                *(bool*)address = value;
             }
         }
     }

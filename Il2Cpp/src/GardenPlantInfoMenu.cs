@@ -36,7 +36,7 @@ public class GardenPlantInfoMenu : BaseMenu
 			{
 				// Field offsets are looked up on each access rather than cached; a zero pointer
 				// maps to null instead of a wrapper.
-				IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_equip));
+				IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_equip));
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenEquipment>(value);
 			}
 			set
@@ -45,7 +45,7 @@ public class GardenPlantInfoMenu : BaseMenu
 				// Reference fields are written through the GC write barrier so the runtime's
 				// collector sees the new reference; a raw pointer store could let the object be
 				// collected while still held here.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_equip)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_equip)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -53,13 +53,13 @@ public class GardenPlantInfoMenu : BaseMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlantInfoMenu>(value);
 			}
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -73,11 +73,11 @@ public class GardenPlantInfoMenu : BaseMenu
 			{
 				// Value-type field, so it is read and written in place with no write barrier and
 				// no null case.
-				return *(int*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost));
+				return *(int*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost));
 			}
 			set
 			{
-				*(int*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost)) = value;
+				*(int*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost)) = value;
 			}
 		}
 
@@ -90,20 +90,18 @@ public class GardenPlantInfoMenu : BaseMenu
 		public unsafe __c__DisplayClass6_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* param_ = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)param_, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105435, XrefRangeEnd = 105450)]
 		public unsafe void _Upgrade_b__0()
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* param_ = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Upgrade_b__0_Internal_Void_0, base.Pointer, (void**)param_, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Upgrade_b__0_Internal_Void_0, base.Pointer, null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -162,13 +160,13 @@ public class GardenPlantInfoMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_window));
+			IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_window));
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlantInfoWindow>(value);
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_window)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_window)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -180,13 +178,13 @@ public class GardenPlantInfoMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeButton));
+			IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeButton));
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(value);
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -194,13 +192,13 @@ public class GardenPlantInfoMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sellButton));
+			IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sellButton));
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(value);
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sellButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sellButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -208,13 +206,13 @@ public class GardenPlantInfoMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton));
+			IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton));
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(value);
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -222,13 +220,13 @@ public class GardenPlantInfoMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton2));
+			IntPtr value = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton2));
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(value);
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantButton2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -236,50 +234,45 @@ public class GardenPlantInfoMenu : BaseMenu
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105450, XrefRangeEnd = 105467)]
 	public unsafe void MoveToZenGarden()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* param_ = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToZenGarden_Public_Void_0, base.Pointer, (void**)param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToZenGarden_Public_Void_0, base.Pointer, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105467, XrefRangeEnd = 105503)]
 	public unsafe void Upgrade()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* param_ = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Upgrade_Public_Void_0, base.Pointer, (void**)param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Upgrade_Public_Void_0, base.Pointer, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105503, XrefRangeEnd = 105532)]
 	public unsafe void Sell()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* param_ = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sell_Public_Void_0, base.Pointer, (void**)param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sell_Public_Void_0, base.Pointer, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105532, XrefRangeEnd = 105550)]
 	public unsafe void MovePlantToWareHouse()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* param_ = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MovePlantToWareHouse_Public_Void_0, base.Pointer, (void**)param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MovePlantToWareHouse_Public_Void_0, base.Pointer, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 	public unsafe void Update()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* param_ = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, base.Pointer, (void**)param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, base.Pointer, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -287,10 +280,9 @@ public class GardenPlantInfoMenu : BaseMenu
 	public unsafe GardenPlantInfoMenu()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GardenPlantInfoMenu>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* param_ = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

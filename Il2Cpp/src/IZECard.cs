@@ -38,14 +38,13 @@ public partial class IZECard : CardUI
 	{
 		// Throws before invoking if this wrapper has no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// A null argument array: the native method takes no parameters.
-		IntPtr* ptr = (IntPtr*)(void*)null;
 		// Looks up the override for the object's actual native class, so a native subclass's Awake
 		// runs instead of this base slot.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method: IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: (void**)ptr, exc: out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(method: IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: null, exc: out exc);
 		// Rethrows any native exception as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -53,11 +52,10 @@ public partial class IZECard : CardUI
 	public unsafe void UpdateSprite()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = (IntPtr*)(void*)null;
+		IntPtr exc;
 		// Called directly through the cached method pointer, with no virtual lookup.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSprite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSprite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -65,10 +63,9 @@ public partial class IZECard : CardUI
 	public override unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = (IntPtr*)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method: IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: (void**)ptr, exc: out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(method: IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: null, exc: out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -76,10 +73,9 @@ public partial class IZECard : CardUI
 	public override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = (IntPtr*)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method: IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: (void**)ptr, exc: out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(method: IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: null, exc: out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -87,10 +83,9 @@ public partial class IZECard : CardUI
 	public unsafe void IZSettings()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = (IntPtr*)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IZSettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IZSettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -98,10 +93,9 @@ public partial class IZECard : CardUI
 	public unsafe IZECard()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IZECard>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IntPtr* ptr = (IntPtr*)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -117,8 +111,8 @@ public partial class IZECard : CardUI
 		get
 		{
 			// The field is read at its native offset inside the object.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z_sortingGroup);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z_sortingGroup);
+			IntPtr intPtr2 = *(IntPtr*)address;
 			SortingGroup result;
 			// A zero pointer means the field is unset and maps to null.
 			if (intPtr2 == IntPtr.Zero)
@@ -134,10 +128,10 @@ public partial class IZECard : CardUI
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native garbage collector see the new reference; a plain
 			// pointer store could let the sorting group be collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z_sortingGroup), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z_sortingGroup), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

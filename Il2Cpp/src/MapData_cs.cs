@@ -30,7 +30,7 @@ public abstract class MapData_cs : Il2CppSystem.Object
 			// The native static slot holds an object pointer; a zero pointer means the dictionary
 			// was never assigned, so the getter returns null rather than wrapping it.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MapPath, &value);
-			if (!(value == IntPtr.Zero))
+			if (value != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Dictionary<Il2Cpp.SceneType, string>>(value);
 			}
@@ -39,7 +39,7 @@ public abstract class MapData_cs : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer, clearing the native field for every caller.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MapPath, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MapPath, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -49,7 +49,7 @@ public abstract class MapData_cs : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SceneName, &value);
-			if (!(value == IntPtr.Zero))
+			if (value != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Dictionary<Il2Cpp.SceneType, string>>(value);
 			}
@@ -57,7 +57,7 @@ public abstract class MapData_cs : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SceneName, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SceneName, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -108,12 +108,12 @@ public abstract class MapData_cs : Il2CppSystem.Object
 	{
 		IntPtr exc;
 		// Static method, so the instance is zero and no arguments are passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0, IntPtr.Zero, null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0, IntPtr.Zero, null, out exc);
 		// Rethrows any native exception as a managed one before the result is touched, since the
 		// return pointer is not usable then.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum comes back boxed; unboxing yields a pointer to the raw value, which is copied
 		// out.
-		return *(Il2Cpp.SceneType*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Il2Cpp.SceneType*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

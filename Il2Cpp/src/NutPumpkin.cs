@@ -55,9 +55,9 @@ namespace Il2Cpp
         public unsafe NutPumpkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NutPumpkin>.NativeClassPtr))
         {
             // Allocation alone does not run the native constructor, so it is run here.
-            System.IntPtr intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe GameObject nut
@@ -67,7 +67,7 @@ namespace Il2Cpp
                 // The field's address is the object pointer plus the field's offset within the
                 // native object.
                 System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nut);
-                System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 // A zero pointer maps to null. Otherwise the pool supplies a wrapper for that
                 // native GameObject.
                 return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);

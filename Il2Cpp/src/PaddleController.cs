@@ -37,10 +37,9 @@ public class PaddleController : MonoBehaviour
     public unsafe void Start()
     {
         Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
     
@@ -49,10 +48,9 @@ public class PaddleController : MonoBehaviour
     public unsafe void Update()
     {
         Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
@@ -60,10 +58,9 @@ public class PaddleController : MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20244, XrefRangeEnd = 20245, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe PaddleController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PaddleController>.NativeClassPtr))
     {
-        IntPtr ___methodInfo_output;
-        IntPtr* ___parameterArray = null;
-        IntPtr ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)___parameterArray, out ___methodInfo_output);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_output);
+        IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static IntPtr NativeFieldInfoPtr_speed;
     public unsafe float speed
@@ -96,17 +93,17 @@ public class PaddleController : MonoBehaviour
         {
             // This is the address of the reference slot, so it is dereferenced once below to get
             // the Board pointer.
-            IntPtr structPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));;
-            IntPtr field = *(IntPtr*)structPtr;
+            IntPtr address = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+            IntPtr field = *(IntPtr*)address;
             // A zero pointer comes back as null instead of a wrapper around nothing.
             return field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Board>(field);
         }
         set
         {
-            IntPtr structPtr = Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = Il2CppObjectBaseToPtrNotNull(this);
             // The reference is stored through the GC write barrier so the collector tracks the new
             // Board.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(structPtr, (IntPtr)((byte*)structPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -33,8 +33,7 @@ public partial class RainControl : MonoBehaviour {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 
-		IntPtr* param = null;
-		IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -42,8 +41,7 @@ public partial class RainControl : MonoBehaviour {
 	public unsafe RainControl() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.RainControl>.NativeClassPtr)) {
 		IntPtr exc;
 
-		IntPtr* param = null;
-		IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -51,7 +49,7 @@ public partial class RainControl : MonoBehaviour {
 		get {
 			// The field address is the object pointer plus the field's native offset, which is
 			// queried on every access.
-			IntPtr ptr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle));
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle);
 			IntPtr target = *(IntPtr*)ptr;
 			// A zero slot reads as null; otherwise the pool hands back a wrapper for the native
 			// object.
@@ -67,7 +65,7 @@ public partial class RainControl : MonoBehaviour {
 
 	public unsafe AudioSource audioSource {
 		get {
-			IntPtr ptr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource));
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource);
 			IntPtr target = *(IntPtr*)ptr;
 			// Same zero-to-null rule as particle.
 			return target == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioSource>(target);

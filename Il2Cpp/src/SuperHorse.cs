@@ -75,7 +75,7 @@ namespace Il2Cpp
         /// Wraps an existing native object without allocating or running any native constructor.
         /// Used when the object pool materialises a pointer.
         /// </summary>
-        public SuperHorse(System.IntPtr obj0) : base(obj0)
+        public SuperHorse(System.IntPtr pointer) : base(pointer)
         {
         }
 

@@ -83,11 +83,11 @@ public partial class SuperMachineNut : WallNut
 	{
 		get
 		{
-			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_landSubmarine));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr address = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_landSubmarine));
+			IntPtr intPtr = *(IntPtr*)address;
 			// A zero field maps to null. Otherwise the object pool supplies the wrapper for that
 			// native object.
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Zombie>(intPtr);
 			}

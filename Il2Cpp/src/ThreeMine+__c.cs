@@ -78,7 +78,7 @@ public partial class ThreeMine
 				// unset, and the getter yields null.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 				IntPtr value2 = value;
-				if (!(value2 == IntPtr.Zero))
+				if (value2 != IntPtr.Zero)
 				{
 					return Il2CppObjectPool.Get<__c>(value2);
 				}
@@ -103,7 +103,7 @@ public partial class ThreeMine
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &value);
 				IntPtr value2 = value;
-				if (!(value2 == IntPtr.Zero))
+				if (value2 != IntPtr.Zero)
 				{
 					return Il2CppObjectPool.Get<Il2CppSystem.Action<global::Il2Cpp.Zombie>>(value2);
 				}

@@ -136,11 +136,11 @@ public partial class ThreeMine : ThreePeater
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = Il2CppObjectBaseToPtr(zombie);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed. The unbox is reached only after the exception check has
 		// passed, so a failed call never gets here. Reading it as bool reads one byte.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]
@@ -148,12 +148,12 @@ public partial class ThreeMine : ThreePeater
 	public unsafe global::Il2Cpp.Zombie DetectFirstZombie()
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0, Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0, Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = intPtr;
+		IntPtr value = result;
 		// A zero pointer means the native call found no zombie, and callers get null instead of a
 		// wrapper.
-		if (!(value == IntPtr.Zero))
+		if (value != IntPtr.Zero)
 		{
 			// Reuses the pooled managed wrapper for this native object when one exists.
 			return Il2CppObjectPool.Get<global::Il2Cpp.Zombie>(value);
@@ -175,10 +175,10 @@ public partial class ThreeMine : ThreePeater
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		// Virtual dispatch lets a subclass supply a different bullet type.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum is unboxed and read with BulletType's own size.
-		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(BulletType*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(23)]
@@ -206,11 +206,11 @@ public partial class ThreeMine : ThreePeater
 		{
 			// Stored as a single byte. Any nonzero byte reads as true, and the setter only writes
 			// 1 or 0.
-			return *(byte*)(IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)) != 0;
+			return *((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)) != 0;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -220,11 +220,11 @@ public partial class ThreeMine : ThreePeater
 		{
 			// Raw float read at the field offset with no range check, so negative or NaN values
 			// pass through unchanged.
-			return *(float*)(IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer));
+			return *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer)) = value;
+			*(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer)) = value;
 		}
 	}
 
@@ -234,11 +234,11 @@ public partial class ThreeMine : ThreePeater
 		{
 			// Same raw access as shootingTimer. The setter writes any value, including zero or
 			// negative.
-			return *(float*)(IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD));
+			return *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD)) = value;
+			*(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD)) = value;
 		}
 	}
 }

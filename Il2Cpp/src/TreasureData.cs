@@ -358,13 +358,13 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
         get
         {
             // Static method, so the instance pointer is zero and no argument array is passed.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WareHouseUnfull_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WareHouseUnfull_Public_Static_get_Boolean_0, IntPtr.Zero, null, out var exc);
             // A managed exception thrown inside the game is rethrown here as Il2CppException
             // instead of being lost.
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // The runtime returns the bool boxed; unboxing assumes a non-null result, which a
             // bool-returning method always gives when no exception was raised.
-            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -376,7 +376,7 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69444, XrefRangeEnd = 69455, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static void ResetLevel()
     {
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetLevel_Public_Static_Void_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetLevel_Public_Static_Void_0, IntPtr.Zero, null, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
 
@@ -390,9 +390,9 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     {
         // One slot per parameter; il2cpp_runtime_invoke reads reference arguments as object
         // pointers from this array.
-        var __1_argPtrs = stackalloc void*[1];
-        __1_argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(data);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCard_Public_Static_Void_TreasureCardData_0, IntPtr.Zero, (void**) __1_argPtrs, out var exc);
+        var args = stackalloc void*[1];
+        args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(data);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCard_Public_Static_Void_TreasureCardData_0, IntPtr.Zero, args, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
 
@@ -403,9 +403,9 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 69482, RefRangeEnd = 69483, XrefRangeStart = 69467, XrefRangeEnd = 69482, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static TreasureSaveData SaveData()
     {
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Public_Static_TreasureSaveData_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Public_Static_TreasureSaveData_0, IntPtr.Zero, null, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<TreasureSaveData>(ret);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<TreasureSaveData>(result);
     }
 
     /// <summary>
@@ -416,9 +416,9 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 69504, RefRangeEnd = 69505, XrefRangeStart = 69483, XrefRangeEnd = 69504, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static void LoadData(TreasureSaveData saved)
     {
-        var __1_argPtrs = stackalloc void*[1];
-        __1_argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(saved);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadData_Public_Static_Void_TreasureSaveData_0, IntPtr.Zero, (void**) __1_argPtrs, out var exc);
+        var args = stackalloc void*[1];
+        args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(saved);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadData_Public_Static_Void_TreasureSaveData_0, IntPtr.Zero, args, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
 
@@ -429,9 +429,9 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69505, XrefRangeEnd = 69601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static Il2CppSystem.Collections.Generic.List<ZombieType> GetZombieType()
     {
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZombieType_Public_Static_List_1_ZombieType_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZombieType_Public_Static_List_1_ZombieType_0, IntPtr.Zero, null, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(ret);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(result);
     }
 
     /// <summary>
@@ -442,7 +442,7 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 69907, RefRangeEnd = 69908, XrefRangeStart = 69768, XrefRangeEnd = 69907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static void LevelEnd()
     {
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LevelEnd_Public_Static_Void_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LevelEnd_Public_Static_Void_0, IntPtr.Zero, null, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
 
@@ -452,9 +452,9 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     {
         // Unboxes an int the runtime always boxes for an Int32 return; an exception is checked
         // first, so the result is only read on success.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffCost_Public_Static_Int32_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffCost_Public_Static_Int32_0, IntPtr.Zero, null, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ret);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -467,9 +467,9 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 69972, RefRangeEnd = 69973, XrefRangeStart = 69934, XrefRangeEnd = 69972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LevelZombieTypes_Public_Static_get_List_1_ZombieType_0, IntPtr.Zero, (void**) IntPtr.Zero.ToPointer(), out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LevelZombieTypes_Public_Static_get_List_1_ZombieType_0, IntPtr.Zero, null, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
-            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(ret);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(result);
         }
     }
 
@@ -483,7 +483,7 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     {
         // Passes this wrapper's own pointer as the instance; the NotNull variant throws if the
         // wrapper has no native object.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) IntPtr.Zero.ToPointer(), out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
 
@@ -715,7 +715,7 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 7391, RefRangeEnd = 8443, XrefRangeStart = 7391, XrefRangeEnd = 8443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) IntPtr.Zero.ToPointer(), out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -724,39 +724,39 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
         {
             // Fetched only to fail early when this wrapper has no native object; the call below
             // looks the pointer up again.
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __1_argPtrs = stackalloc void*[1];
-            __1_argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(a);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_WareHouseUnfull_b__10_0_Internal_Boolean_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1_argPtrs, out var exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var args = stackalloc void*[1];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(a);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_WareHouseUnfull_b__10_0_Internal_Boolean_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // Unboxing assumes the predicate returned normally; the exception check above
             // guarantees a boxed bool is there.
-            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
         public unsafe bool _LevelEnd_b__19_0(TreasureCardData c)
         {
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __1_argPtrs = stackalloc void*[1];
-            __1_argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(c);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LevelEnd_b__19_0_Internal_Boolean_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1_argPtrs, out var exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var args = stackalloc void*[1];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(c);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LevelEnd_b__19_0_Internal_Boolean_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69405, XrefRangeEnd = 69410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CardLevel _LevelEnd_b__19_1(TreasureCardData a)
         {
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __1_argPtrs = stackalloc void*[1];
-            __1_argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(a);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LevelEnd_b__19_1_Internal_CardLevel_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1_argPtrs, out var exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var args = stackalloc void*[1];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(a);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LevelEnd_b__19_1_Internal_CardLevel_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // CardLevel is an enum returned boxed; reading it as CardLevel relies on the managed
             // enum having the same size as the native one.
-            return *(CardLevel*) IL2CPP.il2cpp_object_unbox(ret);
+            return *(CardLevel*) IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }

@@ -70,10 +70,9 @@ public unsafe partial class TreasureMine
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 7391, RefRangeEnd = 8443, XrefRangeStart = 7391, XrefRangeEnd = 8443, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            System.IntPtr returnValue;
-            void** __args = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.TreasureMine.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(returnValue);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(Il2Cpp.TreasureMine.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

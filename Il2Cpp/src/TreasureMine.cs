@@ -38,14 +38,13 @@ public unsafe partial class TreasureMine : Plant
         // Checks the native pointer up front so a wrapper with no object fails before the virtual
         // method is looked up.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
+        System.IntPtr exc;
         // Awake is resolved through il2cpp_object_get_virtual_method, so a native subclass
         // override runs rather than this class's own body.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        // A native exception comes back in returnValue instead of unwinding; this rethrows it as a
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        // A native exception comes back in exc instead of unwinding; this rethrows it as a
         // managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -53,12 +52,11 @@ public unsafe partial class TreasureMine : Plant
     public override void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
+        System.IntPtr exc;
         // Also dispatched virtually like Awake, so per-frame work follows the runtime type of the
         // object.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -66,12 +64,11 @@ public unsafe partial class TreasureMine : Plant
     public void AnimGive()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
+        System.IntPtr exc;
         // Non-virtual methods are called through their stored method info directly, so no subclass
         // override is consulted.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimGive_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimGive_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -79,12 +76,11 @@ public unsafe partial class TreasureMine : Plant
     public void DropResources()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
+        System.IntPtr exc;
         // The native method is private; this wrapper still calls it directly, bypassing whatever
         // checks its native callers make first.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -92,10 +88,9 @@ public unsafe partial class TreasureMine : Plant
     public void DropCard()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -103,12 +98,11 @@ public unsafe partial class TreasureMine : Plant
     public void DropZombie()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
+        System.IntPtr exc;
         // Takes no arguments, so whatever is dropped is chosen entirely by native state such as
         // the fields above.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -121,9 +115,8 @@ public unsafe partial class TreasureMine : Plant
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44984, XrefRangeEnd = 44985, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public TreasureMine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.TreasureMine>.NativeClassPtr))
     {
-        System.IntPtr returnValue;
-        void** __args = stackalloc void*[0];
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

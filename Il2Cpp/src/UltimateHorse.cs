@@ -82,14 +82,13 @@ namespace Il2Cpp
 		public unsafe override void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
+			IntPtr exc;
 			// The method is resolved through the object's own vtable, so a native subclass
 			// override runs instead of this class's body.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A managed exception thrown in native code comes back through the out pointer; this
 			// rethrows it here instead of letting it go unnoticed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -97,10 +96,9 @@ namespace Il2Cpp
 		public unsafe override void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -108,10 +106,9 @@ namespace Il2Cpp
 		public unsafe override void MoveUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -119,10 +116,9 @@ namespace Il2Cpp
 		public unsafe override void AttributeEvent()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(1)]
@@ -130,12 +126,11 @@ namespace Il2Cpp
 		public unsafe void ClearCursed()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
+			IntPtr exc;
 			// Private and non-virtual, so the stored handle is invoked directly with no vtable
 			// lookup.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_ClearCursed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_ClearCursed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -143,15 +138,15 @@ namespace Il2Cpp
 		public unsafe override void OnTriggerStay2D(Collider2D collision)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exc;
 			// One stack slot per argument; the runtime reads the argument array as pointers to the
 			// values.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(collision);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(collision);
 			// A null collision is passed as a zero pointer; only this instance is required to be
 			// non-null.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateHorse.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -159,10 +154,9 @@ namespace Il2Cpp
 		public unsafe void AnimShoot()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -170,10 +164,9 @@ namespace Il2Cpp
 		public unsafe void AnimFlagUp()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimFlagUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimFlagUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -181,10 +174,9 @@ namespace Il2Cpp
 		public unsafe void AnimDestoryHorse()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -192,10 +184,9 @@ namespace Il2Cpp
 		public unsafe void AnimRevive()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimRevive_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr_AnimRevive_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		/// <summary>
@@ -206,11 +197,10 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80988, XrefRangeEnd = 80996, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe UltimateHorse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateHorse>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
+			IntPtr exc;
 			// The native constructor takes no arguments, so the argument array is null.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		/// <summary>
@@ -221,10 +211,9 @@ namespace Il2Cpp
 		public unsafe void _Awake_b__4_0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr__Awake_b__4_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UltimateHorse.NativeMethodInfoPtr__Awake_b__4_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		/// <summary>
@@ -245,8 +234,8 @@ namespace Il2Cpp
 			{
 				// The field offset is read from the runtime on each access rather than cached, so
 				// a changed native layout is picked up.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_cursedPlants));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_cursedPlants));
+				IntPtr intPtr2 = *(IntPtr*)address;
 				Il2CppSystem.Collections.Generic.List<Plant> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -262,10 +251,10 @@ namespace Il2Cpp
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Object references are written through the GC write barrier; a plain pointer
 				// store could let the collector miss the new list.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_cursedPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_cursedPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -277,8 +266,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_shootable));
-				return *(bool*)intPtr;
+				IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_shootable));
+				return *(bool*)address;
 			}
 			set
 			{
@@ -294,8 +283,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_startRunTimer));
-				return *(float*)intPtr;
+				IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_startRunTimer));
+				return *(float*)address;
 			}
 			set
 			{
@@ -311,8 +300,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_flaged));
-				return *(bool*)intPtr;
+				IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHorse.NativeFieldInfoPtr_flaged));
+				return *(bool*)address;
 			}
 			set
 			{
@@ -354,10 +343,9 @@ namespace Il2Cpp
 			[CachedScanResults(RefRangeStart = 7391, RefRangeEnd = 8443, XrefRangeStart = 7391, XrefRangeEnd = 8443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
 			[CallerCount(0)]
@@ -365,28 +353,28 @@ namespace Il2Cpp
 			public unsafe bool _OnTriggerStay2D_b__9_0(Plant p)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr* intPtr2 = stackalloc IntPtr[1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(p);
+				IntPtr exc;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(p);
 				// The boxed bool result is unboxed from the returned object; this assumes the call
 				// returned a value, which holds once no exception was raised.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__OnTriggerStay2D_b__9_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__OnTriggerStay2D_b__9_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A null return pointer is not checked here; it is only reached after the
 				// exception check has passed.
-				return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
+				return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 			
 			[CallerCount(0)]
 			public unsafe bool _OnTriggerStay2D_b__9_1(Plant p)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr* intPtr2 = stackalloc IntPtr[1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(p);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__OnTriggerStay2D_b__9_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
+				IntPtr exc;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(p);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__OnTriggerStay2D_b__9_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 
 			public __c(IntPtr pointer) : base(pointer)
@@ -402,7 +390,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					UltimateHorse.__c result;
 					if (intPtr2 == IntPtr.Zero)
@@ -430,7 +418,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__9_0, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__9_0, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Predicate<Plant> result;
 					if (intPtr2 == IntPtr.Zero)
@@ -458,7 +446,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__9_1, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__9_1, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Func<Plant, bool> result;
 					if (intPtr2 == IntPtr.Zero)

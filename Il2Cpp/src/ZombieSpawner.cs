@@ -75,11 +75,10 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr pointer = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			global::System.IntPtr address = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 			// A zero field value maps to null; any other value is wrapped through the object pool,
 			// so repeated reads of the same native object can yield the same managed wrapper.
-			Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((*(nint*)pointer != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.Board>(*(nint*)pointer) : null);
-			return (Board)result;
+			return ((*(nint*)address != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.Board>(*(nint*)address) : null);
 		}
 		set
 		{
@@ -99,9 +98,8 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr pointer = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieList));
-			Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((*(nint*)pointer != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZombieType>>>(*(nint*)pointer) : null);
-			return (Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZombieType>>)result;
+			global::System.IntPtr address = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieList));
+			return ((*(nint*)address != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZombieType>>>(*(nint*)address) : null);
 		}
 		set
 		{
@@ -117,9 +115,8 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr pointer = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_appearedZombieTypes));
-			Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase result = ((*(nint*)pointer != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<ZombieType>>(*(nint*)pointer) : null);
-			return (Il2CppSystem.Collections.Generic.HashSet<ZombieType>)result;
+			global::System.IntPtr address = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_appearedZombieTypes));
+			return ((*(nint*)address != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<ZombieType>>(*(nint*)address) : null);
 		}
 		set
 		{
@@ -136,14 +133,14 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr value = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hugeWaveTimer));
+			global::System.IntPtr address = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hugeWaveTimer));
 			// Value-type fields are read and written directly at their offset with no write
 			// barrier, because a float holds no object reference.
-			return *(float*)(void*)value;
+			return *(float*)address;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hugeWaveTimer)) = value;
+			*(float*)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hugeWaveTimer)) = value;
 		}
 	}
 
@@ -151,12 +148,12 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr value = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextWaveTimer));
-			return *(float*)(void*)value;
+			global::System.IntPtr address = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextWaveTimer));
+			return *(float*)address;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextWaveTimer)) = value;
+			*(float*)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextWaveTimer)) = value;
 		}
 	}
 
@@ -164,12 +161,12 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr value = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveInterval));
-			return *(float*)(void*)value;
+			global::System.IntPtr address = (global::System.IntPtr)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveInterval));
+			return *(float*)address;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveInterval)) = value;
+			*(float*)((byte*)base.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveInterval)) = value;
 		}
 	}
 
@@ -258,9 +255,9 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 		// The native invoke takes an array of pointers to arguments; a one-slot stack buffer holds
 		// the single Zombie pointer, and a null zombie is passed as a zero pointer rather than
 		// rejected, since only the instance uses the not-null conversion.
-		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnZombieSummoned_Private_Void_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnZombieSummoned_Private_Void_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -279,11 +276,11 @@ public unsafe class ZombieSpawner : UnityEngine.MonoBehaviour
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 85830, XrefRangeEnd = 85841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public Il2CppSystem.Collections.Generic.List<int> GetRow()
 	{
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRow_Private_List_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRow_Private_List_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return pointer means the native method returned null, which is passed on as null
 		// rather than wrapped.
-		return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
+		return (result == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -1,5 +1,4 @@
 using System;
-using Unity.Burst.Intrinsics;
 
 #nullable disable
 
@@ -155,24 +154,23 @@ public abstract partial class X86 : Il2CppSystem.Object
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 47398, RefRangeEnd = 47447, XrefRangeStart = 47398, XrefRangeEnd = 47447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				// The native side writes an exception object pointer into ex. It starts at 0 so
+				// The native side writes an exception object pointer into exc. It starts at 0 so
 				// that, when no exception is raised, the check that follows sees nothing to throw.
-				nint ex = default;
+				nint exc = default;
 				// A static getter with no parameters passes a null argument array. The 0 passed as
 				// the instance in the next call marks the static call; both must stay null and 0
 				// for a method with no receiver and no arguments.
-				var intPtr = (nint*)null;
 				// The getter is static, so the instance argument is 0. The result is a boxed
 				// object pointer, not the raw value.
-				var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, (nint)0, (void**)intPtr, out ex);
-				// Native exceptions come back through ex, not as a managed throw. This check must
+				var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, (nint)0, null, out exc);
+				// Native exceptions come back through exc, not as a managed throw. This check must
 				// run before the result is unboxed, because after a failed call the returned
 				// pointer is not a boxed Boolean and must not be read.
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed Boolean, so the result pointer is unboxed and
 				// its first byte read as a bool. If the invoke reported an exception, the line
 				// before has already thrown, so this read only runs after a successful call.
-				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -185,24 +183,24 @@ public abstract partial class X86 : Il2CppSystem.Object
 		{
 			// Starts at 0 for the same reason as in the getter: a successful call leaves it unset,
 			// and the check then raises nothing.
-			nint ex = default;
+			nint exc = default;
 			// Native invoke takes an array of argument pointers. For a pointer-typed parameter the
 			// slot holds the address of the parameter, as for any value, so one stackalloc
 			// slot is enough. The slot lives only for this call, which is fine because the invoke
 			// finishes before the method returns.
-			nint* intPtr = stackalloc nint[1];
-			*intPtr = (nint)(&ptr);
+			nint* args = stackalloc nint[1];
+			*args = (nint)(&ptr);
 			// Static invoke with a one-element argument array. The caller must pass a pointer that
 			// meets the alignment and lifetime rules of the native load. This wrapper does no
 			// check of its own; the argument is forwarded as given, including null.
-			var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, (nint)0, (void**)intPtr, out ex);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, (nint)0, (void**)args, out exc);
 			// Same ordering rule as the getter: throw first, unbox after. After a failed call the
 			// result pointer cannot be read as a v128.
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns v128 boxed as an object. Dereferencing the unboxed pointer
 			// copies its 16 bytes into a managed v128 value, so the caller gets its own copy
 			// rather than a reference to the box.
-			return *(Unity.Burst.Intrinsics.v128*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Unity.Burst.Intrinsics.v128*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 }

@@ -134,7 +134,7 @@ namespace Unity.Burst.Intrinsics {
                 IntPtr exception = IntPtr.Zero;
                 // A null argument array is passed because the native method takes no parameters;
                 // the result is still boxed and needs unboxing like every other wrapper here.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(v128*)IL2CPP.il2cpp_object_unbox(result);
             }

@@ -520,10 +520,9 @@ public sealed class DivisionHandler : BinaryOperatorHandler
 		nint exc;
 		// The constructor takes no arguments, so the argument array is null and not an empty
 		// array.
-		void** intPtrArgs = null;
 		// Invokes the native constructor with this object as the instance. The returned value goes
 		// unused because a constructor returns nothing.
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtrArgs, out exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native exception into a managed throw. Without this line, a failed native
 		// constructor would leave a half-built object with no error raised.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -502,16 +502,15 @@ public sealed partial class SubtractionHandler : BinaryOperatorHandler
 	{
 		// This receives the native exception object, if any, from the invoke below. It is zero
 		// when the constructor succeeded.
-		IntPtr val;
-		IntPtr* ptr = null;
+		IntPtr exc;
 		// No arguments are passed, so the argument array stays null. This call runs the engine's
 		// own constructor body on the object that the chained constructor has already allocated.
 		// The returned pointer is not used, because a constructor yields nothing.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SubtractionHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
-		// Any exception thrown on the native side comes back through val rather than being thrown.
+		IL2CPP.il2cpp_runtime_invoke(SubtractionHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		// Any exception thrown on the native side comes back through exc rather than being thrown.
 		// This line turns it into a managed exception, so a failed native constructor never leaves
 		// a half-built wrapper looking usable.
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
