@@ -24,10 +24,10 @@ public unsafe class BoardTests
 
 		Assert.True(delay.MoveNext());
 		Assert.Equal(delay.Pointer, steppedOn);
-		Assert.Equal(yielded.Pointer, delay.gp.Pointer);
-		Assert.Null(delay.gq);
+		Assert.Equal(yielded.Pointer, delay.System_Collections_Generic_IEnumerator_System_Object__Current.Pointer);
+		Assert.Null(delay.System_Collections_IEnumerator_Current);
 		Assert.False(fire.MoveNext());
-		Assert.Equal(yielded.Pointer, fire.gs.Pointer);
-		Assert.Equal("no current", Assert.Throws<Il2CppException>(() => fire.gr).Message);
+		Assert.Equal(yielded.Pointer, fire.System_Collections_IEnumerator_Current.Pointer);
+		Assert.Equal("no current", Assert.Throws<Il2CppException>(() => fire.System_Collections_Generic_IEnumerator_System_Object__Current).Message);
 	}
 }

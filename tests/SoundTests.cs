@@ -27,7 +27,7 @@ public unsafe class SoundTests
 		GameRuntime.SetBody(Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100669822), (obj, args) => GameRuntime.Box(true));
 		Assert.True(routine.MoveNext());
 		GameRuntime.SetBody(Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100669825), (obj, args) => throw new InvalidOperationException("no sound yet"));
-		Assert.Equal("no sound yet", Assert.Throws<Il2CppException>(() => routine.lm).Message);
+		Assert.Equal("no sound yet", Assert.Throws<Il2CppException>(() => routine.System_Collections_IEnumerator_Current).Message);
 
 		RainControl rain = Game.New<RainControl>();
 		AudioSource source = Game.New<AudioSource>();

@@ -224,7 +224,7 @@ namespace Il2Cpp
 			/// <summary>
 			/// Current value as seen through the generic enumerator interface.
 			/// </summary>
-			public unsafe Object ll
+			public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current
 			{
 				[CallerCount(5)]
 				[CachedScanResults(RefRangeStart = 7271, RefRangeEnd = 7276, XrefRangeStart = 7271, XrefRangeEnd = 7276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -259,9 +259,9 @@ namespace Il2Cpp
 
 			/// <summary>
 			/// Current value as seen through the non-generic enumerator interface; it reads the
-			/// same state as "ll", via another native method.
+			/// same state as the generic Current, via another native method.
 			/// </summary>
-			public unsafe Object lm
+			public unsafe Object System_Collections_IEnumerator_Current
 			{
 				[CallerCount(5)]
 				[CachedScanResults(RefRangeStart = 7271, RefRangeEnd = 7276, XrefRangeStart = 7271, XrefRangeEnd = 7276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -86,10 +86,10 @@ public partial class Board : MonoBehaviour
         }
 
         /// <summary>
-        /// Current value through the generic enumerator interface; it matches gq, and both return
+        /// Current value through the generic enumerator interface; it matches the non-generic Current, and both return
         /// null when the routine yielded nothing.
         /// </summary>
-        public unsafe Il2CppSystem.Object gp
+        public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(5)]
             [CachedScanResults(RefRangeStart = 7271, RefRangeEnd = 7276, XrefRangeStart = 7271, XrefRangeEnd = 7276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -130,9 +130,9 @@ public partial class Board : MonoBehaviour
 
         /// <summary>
         /// Current value through the non-generic enumerator interface; it reads the same state as
-        /// gp.
+        /// the generic Current.
         /// </summary>
-        public unsafe Il2CppSystem.Object gq
+        public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [CallerCount(5)]
             [CachedScanResults(RefRangeStart = 7271, RefRangeEnd = 7276, XrefRangeStart = 7271, XrefRangeEnd = 7276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

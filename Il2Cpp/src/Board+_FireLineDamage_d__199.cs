@@ -92,9 +92,9 @@ public partial class Board : MonoBehaviour
         }
 
         /// <summary>
-        /// Current value via the generic interface; same as gs, and null when nothing was yielded.
+        /// Current value via the generic interface; same as the non-generic Current, and null when nothing was yielded.
         /// </summary>
-        public unsafe Il2CppSystem.Object gr
+        public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(5)]
             [CachedScanResults(RefRangeStart = 7271, RefRangeEnd = 7276, XrefRangeStart = 7271, XrefRangeEnd = 7276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -132,9 +132,9 @@ public partial class Board : MonoBehaviour
         }
 
         /// <summary>
-        /// Current value via the non-generic interface, reading the same state as gr.
+        /// Current value via the non-generic interface, reading the same state as the generic Current.
         /// </summary>
-        public unsafe Il2CppSystem.Object gs
+        public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [CallerCount(5)]
             [CachedScanResults(RefRangeStart = 7271, RefRangeEnd = 7276, XrefRangeStart = 7271, XrefRangeEnd = 7276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
