@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// AdvancedFurnuce
 public partial class AdvancedFurnuce : Plant
 {
 	static AdvancedFurnuce()

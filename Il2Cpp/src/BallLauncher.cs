@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// BallLauncher
 public partial class BallLauncher : MonoBehaviour
 {
 	static BallLauncher()

@@ -5,14 +5,13 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// BaseMenu
 public partial class BaseMenu : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
 
 	static BaseMenu()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<BaseMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseMenu");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr);
 		BaseMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "Awake", "System.Void");

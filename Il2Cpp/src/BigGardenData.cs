@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// BigGardenData
 public partial class BigGardenData : Il2CppSystem.Object
 {
 	static BigGardenData()

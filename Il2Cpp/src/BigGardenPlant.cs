@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// BigGardenPlant
 public partial class BigGardenPlant : Il2CppSystem.Object
 {
 	static BigGardenPlant()

@@ -4,7 +4,6 @@ using System;
 
 namespace Il2Cpp;
 
-// BlackFootballZombie
 public partial class BlackFootballZombie : Zombie
 {
 	private static readonly IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Plant_0;
@@ -12,7 +11,7 @@ public partial class BlackFootballZombie : Zombie
 
 	static BlackFootballZombie()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<BlackFootballZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BlackFootballZombie");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlackFootballZombie>.NativeClassPtr);
 		BlackFootballZombie.NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BlackFootballZombie>.NativeClassPtr, false, "AttackEffect", "System.Void", "Plant");

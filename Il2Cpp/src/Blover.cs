@@ -4,14 +4,13 @@ using System;
 
 namespace Il2Cpp;
 
-// Blover
 public partial class Blover : Plant
 {
 	private static readonly IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0;
 
 	static Blover()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<Blover>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Blover");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Blover>.NativeClassPtr);
 		Blover.NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Blover>.NativeClassPtr, false, "AnimBlow", "System.Void");

@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// Board
 public partial class Board : MonoBehaviour
 {
 	/// <summary>

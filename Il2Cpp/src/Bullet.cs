@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// Bullet
 public partial class Bullet : MonoBehaviour
 {
 	static Bullet()

@@ -5,7 +5,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// CardUI
 public partial class CardUI : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
@@ -14,7 +13,7 @@ public partial class CardUI : MonoBehaviour
 
 	static CardUI()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<CardUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CardUI");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CardUI>.NativeClassPtr);
 		CardUI.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardUI>.NativeClassPtr, false, "Awake", "System.Void");

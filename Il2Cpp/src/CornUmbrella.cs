@@ -4,7 +4,6 @@ using System;
 
 namespace Il2Cpp;
 
-// CornUmbrella
 public partial class CornUmbrella : Plant
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
@@ -14,7 +13,7 @@ public partial class CornUmbrella : Plant
 
 	static CornUmbrella()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<CornUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CornUmbrella");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CornUmbrella>.NativeClassPtr);
 		CornUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CornUmbrella>.NativeClassPtr, false, "Block", "System.Void", "Bullet");

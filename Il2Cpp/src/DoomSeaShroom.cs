@@ -10,7 +10,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// DoomSeaShroom
 public partial class DoomSeaShroom : Plant
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Eat_Public_Void_0;

@@ -10,7 +10,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// DoomSeed
 public partial class DoomSeed : Plant
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

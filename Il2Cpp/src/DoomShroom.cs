@@ -4,14 +4,13 @@ using System;
 
 namespace Il2Cpp;
 
-// DoomShroom
 public partial class DoomShroom : Plant
 {
 	private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
 
 	static DoomShroom()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<DoomShroom>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DoomShroom");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DoomShroom>.NativeClassPtr);
 		DoomShroom.NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DoomShroom>.NativeClassPtr, false, "AnimExplode", "System.Void");

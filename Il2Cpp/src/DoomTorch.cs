@@ -10,7 +10,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// DoomTorch
 public partial class DoomTorch : TorchWood
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;

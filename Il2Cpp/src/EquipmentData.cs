@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// EquipmentData
 public partial class EquipmentData : Il2CppSystem.Object
 {
 	static EquipmentData()

@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// ExploreEnterWindow
 public partial class ExploreEnterWindow : MonoBehaviour
 {
 	static ExploreEnterWindow()

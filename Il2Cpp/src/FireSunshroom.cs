@@ -75,8 +75,7 @@ public unsafe class FireSunshroom : Producer
     public override void Awake()
     {
         // The method is looked up on the object's own class, so an override in a native subclass
-        // runs instead of this class's body. The protected and private forwarders below use the
-        // same pattern.
+        // runs instead of this class's body. The other overrides below do the same.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FireSunshroom.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }

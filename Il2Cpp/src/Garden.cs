@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// Garden
 public partial class Garden : MonoBehaviour
 {
 	static Garden()

@@ -4,14 +4,13 @@ using System;
 
 namespace Il2Cpp;
 
-// JacksonDriver
 public partial class JacksonDriver : Zombie
 {
 	private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
 
 	static JacksonDriver()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<JacksonDriver>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "JacksonDriver");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JacksonDriver>.NativeClassPtr);
 		JacksonDriver.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JacksonDriver>.NativeClassPtr, false, "KillByCaltrop", "System.Void");

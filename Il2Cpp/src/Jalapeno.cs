@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// Jalapeno
 public partial class Jalapeno : Plant
 {
 	static Jalapeno()

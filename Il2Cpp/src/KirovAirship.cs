@@ -4,7 +4,6 @@ using System;
 
 namespace Il2Cpp;
 
-// KirovAirship
 public partial class KirovAirship : Zombie
 {
 	private static readonly IntPtr NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_Void_0;
@@ -12,7 +11,7 @@ public partial class KirovAirship : Zombie
 
 	static KirovAirship()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<KirovAirship>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KirovAirship");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KirovAirship>.NativeClassPtr);
 		KirovAirship.NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KirovAirship>.NativeClassPtr, false, "PlayMachineSound", "System.Void");

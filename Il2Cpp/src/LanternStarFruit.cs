@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// LanternStarFruit
 public partial class LanternStarFruit : Plant
 {
 	static LanternStarFruit()

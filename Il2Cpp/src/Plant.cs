@@ -5,7 +5,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// Plant
 public partial class Plant : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
@@ -17,7 +16,7 @@ public partial class Plant : MonoBehaviour
 
 	static Plant()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<Plant>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Plant>.NativeClassPtr);
 		Plant.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Awake", "System.Void");

@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// PlantInfoWindow
 public partial class PlantInfoWindow : MonoBehaviour
 {
 	static PlantInfoWindow()

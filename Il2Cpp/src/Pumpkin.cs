@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// Pumpkin
 public partial class Pumpkin : Plant
 {
 	static Pumpkin()

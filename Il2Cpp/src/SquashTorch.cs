@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// SquashTorch
 public partial class SquashTorch : Plant
 {
 	static SquashTorch()

@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// ThreePeater
 public partial class ThreePeater : Shooter
 {
 	static ThreePeater()

@@ -32,7 +32,7 @@ namespace Il2Cpp
         }
 
         /// <summary>
-        /// Creates a fresh native instance through the pointer constructor, then runs the native
+        /// Allocates a fresh native instance, wraps it through the pointer constructor, then runs the native
         /// parameterless constructor on it.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]

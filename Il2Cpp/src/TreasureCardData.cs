@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// TreasureCardData
 public partial class TreasureCardData : Il2CppSystem.Object
 {
 	static TreasureCardData()

@@ -52,7 +52,7 @@ public unsafe partial class TreasureData : Il2CppSystem.Object
     static TreasureData()
     {
         Il2CppClassPointerStore<TreasureData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TreasureData");
-        // Runs the managed type's own static initializer before any static field is read, so the
+        // Runs the native class's static initializer before any static field is read, so the
         // lists and the EquipmentCost dictionary below hold the game's values rather than unset
         // ones.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TreasureData>.NativeClassPtr);

@@ -3,7 +3,6 @@ using System;
 
 namespace Il2Cpp;
 
-// TreasureSaveData
 public partial class TreasureSaveData : Il2CppSystem.Object
 {
 	static TreasureSaveData()

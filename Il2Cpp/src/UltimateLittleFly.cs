@@ -5,7 +5,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// UltimateLittleFly
 public partial class UltimateLittleFly : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
@@ -13,7 +12,7 @@ public partial class UltimateLittleFly : MonoBehaviour
 
 	static UltimateLittleFly()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<UltimateLittleFly>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateLittleFly");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateLittleFly>.NativeClassPtr);
 		UltimateLittleFly.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateLittleFly>.NativeClassPtr, false, "Update", "System.Void");

@@ -5,7 +5,6 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-// Zombie
 public partial class Zombie : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
@@ -26,7 +25,7 @@ public partial class Zombie : MonoBehaviour
 
 	static Zombie()
 	{
-		// No file gives the tokens of the virtuals below, so each is found by name and signature.
+		// The methods below are looked up by name and signature.
 		Il2CppClassPointerStore<Zombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Zombie");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Zombie>.NativeClassPtr);
 		Zombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Awake", "System.Void");

@@ -25,7 +25,7 @@ public abstract partial class X86 : Il2CppSystem.Object
 		{
 			// The nested type is found under the pointer already stored for X86, so X86's own
 			// static setup has to have run first. If that pointer were not yet set, the lookup
-			// would have no parent class and every method lookup below would resolve against it.
+			// would have no parent class to resolve against.
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Burst.Intrinsics.X86.Sse>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Burst.Intrinsics.X86>.NativeClassPtr, "Sse");
 			// Running the native class initializer here means its static state is ready before any
 			// routine below is invoked. The method lookups that follow only need the class

@@ -119,7 +119,7 @@ namespace Unity.Burst.Intrinsics {
                 // fault.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value types boxed; unboxing yields a pointer to the 16-byte
-                // payload, which is copied out by dereferencing before the managed box can be
+                // payload, which is copied out by dereferencing before the box can be
                 // collected.
                 return *(v128*)IL2CPP.il2cpp_object_unbox(result);
             }

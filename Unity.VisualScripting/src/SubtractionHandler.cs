@@ -333,7 +333,7 @@ public sealed partial class SubtractionHandler : BinaryOperatorHandler
 		private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_37_Internal_Object_UInt16_Int64_0;
 
 		/// <summary>
-		/// UInt16 has a UInt64 entry here, but Byte, SByte and Int16 do not. Which unsigned pairs
+		/// Byte and UInt16 have a UInt64 entry here, but SByte and Int16 do not. Which unsigned pairs
 		/// exist varies by row, so check this list before assuming that a pair is covered.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_38_Internal_Object_UInt16_UInt64_0;
@@ -525,7 +525,7 @@ public sealed partial class SubtractionHandler : BinaryOperatorHandler
 		// null class.
 		Il2CppClassPointerStore<SubtractionHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "SubtractionHandler");
 		// This runs the engine-side static initialiser for the class before any native method on
-		// it is called. That includes the field setup of the nested cache class.
+		// it is called.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SubtractionHandler>.NativeClassPtr);
 		// This resolves the parameterless constructor by metadata token instead of by name. The
 		// token is tied to this exact build of the engine assembly.
