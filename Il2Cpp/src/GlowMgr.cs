@@ -13,7 +13,7 @@ public partial class GlowMgr : MonoBehaviour
 	{
 		Il2CppClassPointerStore<GlowMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GlowMgr");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr);
-		GlowMgr.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr, 100663346U);
+		GlowMgr.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr, 100663346);
 	}
 
 	[CallerCount(148)]

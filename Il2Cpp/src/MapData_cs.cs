@@ -1,5 +1,3 @@
-#pragma warning disable CS0626
-
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
@@ -18,9 +16,9 @@ namespace Il2Cpp;
 /// </summary>
 public abstract class MapData_cs : Il2CppSystem.Object
 {
-	public new static IntPtr NativeFieldInfoPtr_MapPath;
+	public static IntPtr NativeFieldInfoPtr_MapPath;
 
-	public new static IntPtr NativeFieldInfoPtr_SceneName;
+	public static IntPtr NativeFieldInfoPtr_SceneName;
 
 	public unsafe static Dictionary<Il2Cpp.SceneType, string> MapPath
 	{
@@ -61,19 +59,19 @@ public abstract class MapData_cs : Il2CppSystem.Object
 		}
 	}
 
-	public new static IntPtr NativeMethodInfoPtr_GetMapPath_Public_Static_String_SceneType_0;
+	public static IntPtr NativeMethodInfoPtr_GetMapPath_Public_Static_String_SceneType_0;
 
-	public new static IntPtr NativeMethodInfoPtr_GetTravelSceneType_Public_Static_SceneType_Int32_0;
+	public static IntPtr NativeMethodInfoPtr_GetTravelSceneType_Public_Static_SceneType_Int32_0;
 
-	public new static IntPtr NativeMethodInfoPtr_GetQuickTravelSceneType_Public_Static_SceneType_Int32_0;
+	public static IntPtr NativeMethodInfoPtr_GetQuickTravelSceneType_Public_Static_SceneType_Int32_0;
 
-	public new static IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0;
+	public static IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0;
 
-	public new static IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_Int32_0;
+	public static IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_Int32_0;
 
-	public new static IntPtr NativeMethodInfoPtr_GetRogueSceneType_Public_Static_SceneType_CampType_Int32_Int32_0;
+	public static IntPtr NativeMethodInfoPtr_GetRogueSceneType_Public_Static_SceneType_CampType_Int32_Int32_0;
 
-	public new static IntPtr NativeMethodInfoPtr_SceneSettings_Public_Static_Void_Board_SceneType_0;
+	public static IntPtr NativeMethodInfoPtr_SceneSettings_Public_Static_Void_Board_SceneType_0;
 
 	/// <summary>
 	/// Order matters: the class pointer must be resolved and its native static initializer run

@@ -77,10 +77,9 @@ public partial class ThreeMine
 				// Copies the static field's pointer out. A zero value means the field is still
 				// unset, and the getter yields null.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr value2 = value;
-				if (value2 != IntPtr.Zero)
+				if (value != IntPtr.Zero)
 				{
-					return Il2CppObjectPool.Get<__c>(value2);
+					return Il2CppObjectPool.Get<__c>(value);
 				}
 				return null;
 			}
@@ -102,10 +101,9 @@ public partial class ThreeMine
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &value);
-				IntPtr value2 = value;
-				if (value2 != IntPtr.Zero)
+				if (value != IntPtr.Zero)
 				{
-					return Il2CppObjectPool.Get<Il2CppSystem.Action<global::Il2Cpp.Zombie>>(value2);
+					return Il2CppObjectPool.Get<Il2CppSystem.Action<global::Il2Cpp.Zombie>>(value);
 				}
 				return null;
 			}

@@ -150,13 +150,12 @@ public partial class ThreeMine : ThreePeater
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0, Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = result;
 		// A zero pointer means the native call found no zombie, and callers get null instead of a
 		// wrapper.
-		if (value != IntPtr.Zero)
+		if (result != IntPtr.Zero)
 		{
 			// Reuses the pooled managed wrapper for this native object when one exists.
-			return Il2CppObjectPool.Get<global::Il2Cpp.Zombie>(value);
+			return Il2CppObjectPool.Get<global::Il2Cpp.Zombie>(result);
 		}
 		return null;
 	}
